@@ -1,0 +1,16 @@
+#pragma warning disable 1591
+
+namespace jalbeVia
+{
+	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.Guid("8A76F73C-88E2-448C-872D-762C59FF76C5")]
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+	public interface ILabelScaleRangeDialog
+	{
+		/// <summary>
+		/// The initial minimum and maximum scales are passed in as doubles.
+		/// </summary>
+		bool DoModal([System.Runtime.InteropServices.In] double initialMinimumScale, [System.Runtime.InteropServices.In] double initialMaximumScale, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int hwnd);
+	}
+}

@@ -1,0 +1,164 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using esriFramework;
+using ESRI.ArcGIS.Display;
+using ESRI.ArcGIS.esriSystem;
+
+namespace jalbeVia
+{
+    /// <summary>
+    /// ComImport makes "new" create the native labels page from this CLSID, so the class must stay
+    /// body-less and keep no fields. ClassInterface 0 exposes no generated class interface, and
+    /// TypeLibType 2 marks the coclass as creatable.
+    /// </summary>
+    [Guid("8AF09A6F-A0DD-11D2-AE7F-080009EC732A"), ComImport, TypeLibType((short) 2), ClassInterface((short) 0)]
+    public class MapGridLabelsPropertyPageClass : MapGridLabelsPropertyPage, IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
+    {
+        /// <summary>
+        /// Every member is InternalCall, so the runtime forwards each call to the COM object.
+        /// Signatures, marshaling attributes and declaration order must match the native interface,
+        /// or calls will land in the wrong slot.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetHelpFile([In] int controlID);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int GetHelpId([In] int controlID);
+        /// <summary>
+        /// The OLE IPropertyPage path takes the parent window, the page rectangle and a modal flag.
+        /// It is separate from the parameterless Activate that returns a handle.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Activate([In, ComAliasName("esriFramework.wireHWND")] ref _RemotableHandle hWndParent, [In] ref tagRECT pRect, [In] int bModal);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Deactivate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetPageInfo(out tagPROPPAGEINFO pPageInfo);
+        /// <summary>
+        /// cObjects is the count and ppUnk is passed by reference as the first element of the array
+        /// of objects to edit.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SetObjects([In] uint cObjects, [In, MarshalAs(UnmanagedType.IUnknown)] ref object ppUnk);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Show([In] uint nCmdShow);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Move([In] ref tagRECT pRect);
+        /// <summary>
+        /// Declared void, so a failing HRESULT throws and any success code returns with nothing for
+        /// the caller to test.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void IsPageDirty();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Apply();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Help([In, MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void TranslateAccelerator([In] ref tagMSG pMsg);
+        /// <summary>
+        /// The SpecialName accessors share their slots with the explicit IComPropertyPage
+        /// properties below.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern int get_Priority();
+        /// <summary>
+        /// This variant-array overload belongs to IPropertyPageContext. The ISet overload of the
+        /// same name belongs to the ArcObjects page interfaces.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool Applies([In, MarshalAs(UnmanagedType.Struct)] object unkArray);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object CreateCompatibleObject([In, MarshalAs(UnmanagedType.Struct)] object kind);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void QueryObject([In, MarshalAs(UnmanagedType.Struct)] object theObject);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SetPageSite([In, MarshalAs(UnmanagedType.Interface)] IPropertyPageSite pPageSite);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_Title();
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern void set_Priority([In] int Priority);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern int get_Width();
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern int get_Height();
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] IComPropertyPageSite p0);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern bool get_IsPageDirty();
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_HelpFile();
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern int get_HelpContextID([In] int controlID);
+        /// <summary>
+        /// Returns the page window as an OLE_HANDLE held in an int, and the host parents that
+        /// window itself.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")]
+        public virtual extern int Activate();
+        /// <summary>
+        /// Deactivate, Apply and Cancel are explicit for IComPropertyPage2 because the public
+        /// members with the same names serve IPropertyPage.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage2.Deactivate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool Applies([In, MarshalAs(UnmanagedType.Interface)] ISet objects);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SetObjects([In, MarshalAs(UnmanagedType.Interface)] ISet objects);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Show();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Hide();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage2.Apply();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage2.Cancel();
+        /// <summary>
+        /// Lets the page refuse to close. The host is expected to ask this before calling Cancel.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool QueryCancel();
+
+        /// <summary>
+        /// The explicit IComPropertyPage members give that interface its own dispatch even though
+        /// the public names overlap with the ones above.
+        /// </summary>
+        extern string IComPropertyPage.Title { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        extern int IComPropertyPage.Priority { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        extern int IComPropertyPage.Width { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern int IComPropertyPage.Height { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IComPropertyPageSite IComPropertyPage.PageSite { [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        extern bool IComPropertyPage.IsPageDirty { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern string IComPropertyPage.HelpFile { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        extern int IComPropertyPage.get_HelpContextID([In] int controlID);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")]
+        extern int IComPropertyPage.Activate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage.Deactivate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern bool IComPropertyPage.Applies([In, MarshalAs(UnmanagedType.Interface)] ISet objects);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage.SetObjects([In, MarshalAs(UnmanagedType.Interface)] ISet objects);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage.Show();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage.Hide();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage.Apply();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage.Cancel();
+    }
+}

@@ -4,6 +4,14 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
+    [ComImport]
+    [Guid("B2F1FE6E-13DC-4D8C-9C16-646AEE52F2FC")]
+    [CoClass(typeof(AnnoDisplayPropertyPageClass))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface AnnoDisplayPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Creating this class with new starts the COM object registered under this CLSID. Each extern
     /// member below forwards to that object's interface, and a failing HRESULT surfaces as a

@@ -4,6 +4,14 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
+    [ComImport]
+    [Guid("DA1C4077-6892-4F5B-BC95-7EFBB0B043A9")]
+    [CoClass(typeof(AnnoLEPropsConflictPropertyPageClass))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface AnnoLEPropsConflictPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Creating this class with new starts the COM object registered under this CLSID. Each extern
     /// member below forwards to that object's interface, and a failing HRESULT surfaces as a

@@ -6,6 +6,14 @@ using ESRI.ArcGIS.esriSystem;
 using esriFramework;
 namespace jalbeVia
 {
+  [Guid("80AE1AC1-A94C-4D6A-B21C-4F5536B32ADA")]
+  [CoClass(typeof(AnnotationClassesFLPropertyPageClass))]
+  [ComImport]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+  public interface AnnotationClassesFLPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
+  {
+  }
+
   /// <summary>
   /// COM-imported coclass: creating it with new asks COM to create the native object registered
   /// under this GUID, so the GUID must match the registration or creation fails. No method here has

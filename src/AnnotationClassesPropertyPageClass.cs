@@ -6,6 +6,14 @@ using ESRI.ArcGIS.esriSystem;
 using esriFramework;
 namespace jalbeVia
 {
+  [Guid("DFA5265E-0FC8-433A-81DC-8A168B0D138E")]
+  [CoClass(typeof(AnnotationClassesPropertyPageClass))]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+  [ComImport]
+  public interface AnnotationClassesPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
+  {
+  }
+
   /// <summary>
   /// COM-imported coclass bound to this GUID. It exposes the same four interfaces as the
   /// feature-layer page next to it but creates a different native object, so the two GUIDs must not

@@ -5,6 +5,11 @@ namespace jalbeVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("26D73023-A5FE-11D4-A216-444553547777"), CoClass(typeof(CadAnnotationLayerFactoryClass))]
+    public interface CadAnnotationLayerFactory : ILayerFactory
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper: the runtime creates the native object from this GUID, and every member
     /// forwards to it, so member order and signatures must match the native interfaces.

@@ -5,6 +5,11 @@ namespace jalbeVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("E0F384B5-E0C1-11D2-9B30-00C04FA33299"), CoClass(typeof(CadFeatureLayerFactoryClass)), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface CadFeatureLayerFactory : ILayerFactory
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper for the CAD feature layer factory; the GUID selects the native class, so
     /// it must not change.

@@ -5,6 +5,11 @@ namespace jalbeVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E299ADC3-A5C3-11D2-9B10-00C04FA33299"), CoClass(typeof(CadLayerFactoryClass))]
+    public interface CadLayerFactory : ILayerFactory
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper for the general CAD layer factory; members are extern and run in native
     /// code, so no managed logic can be added here.

@@ -5,6 +5,11 @@ namespace jalbeVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("6CACDFE6-AED2-49B0-812E-085169DD4917"), CoClass(typeof(CadUniqueValuePropertyPageClass))]
+    public interface CadUniqueValuePropertyPage : IPropertyPage, IComPropertyPage2, IPropertyPageContext, IRendererPropertyPage, IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper for a renderer settings page; it implements several page interfaces
     /// whose members share names, so explicit implementations below keep each interface bound to

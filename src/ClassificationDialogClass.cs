@@ -4,6 +4,14 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
+    [ComImport]
+    [Guid("3E055F76-2288-11D3-9F4F-00C04F6BC709")]
+    [CoClass(typeof(ClassificationDialogClass))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface ClassificationDialog : IClassificationDialog
+    {
+    }
+
     /// <summary>
     /// COM class wrapper: instances are created through the GUID, and every call is forwarded to
     /// the native object, so member order and signatures must match its interface layout.

@@ -4,6 +4,14 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
+    [ComImport]
+    [Guid("ADA81873-9E76-4A5C-A4A4-40F6369E0BDB")]
+    [CoClass(typeof(ColumnAndMarginPropertyPageClass))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface ColumnAndMarginPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage, esriFramework.IComPropertyPage2
+    {
+    }
+
     /// <summary>
     /// COM class wrapper implementing both property-page families: the OLE-style IPropertyPage
     /// members and the framework's IComPropertyPage and IComPropertyPage2. The native vtable layout

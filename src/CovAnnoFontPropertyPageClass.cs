@@ -6,6 +6,14 @@ using esriFramework;
 namespace jalbeVia
 {
 	#region CovAnnoFontPropertyPageClass
+[ComImport()]
+[Guid("891f0819-dd5d-11d2-9f49-00c04f6bc78e")]
+[CoClass(typeof(CovAnnoFontPropertyPageClass))]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+public interface CovAnnoFontPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
+{
+}
+
 /// <summary>
 /// Creatable COM class for the coverage annotation font page. ComImport with no managed bodies
 /// means every member runs in the native component, so behaviour cannot be changed by editing this

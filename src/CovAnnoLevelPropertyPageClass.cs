@@ -6,6 +6,14 @@ using esriFramework;
 namespace jalbeVia
 {
 	#region CovAnnoLevelPropertyPageClass
+[ComImport()]
+[Guid("891f081a-dd5d-11d2-9f49-00c04f6bc78e")]
+[CoClass(typeof(CovAnnoLevelPropertyPageClass))]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+public interface CovAnnoLevelPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
+{
+}
+
 /// <summary>
 /// Creatable COM class for the coverage annotation level page. Its Guid differs from the font page
 /// only in the first group, and each value must stay paired with its own class.

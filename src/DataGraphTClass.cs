@@ -1,6 +1,14 @@
 namespace jalbeVia
 {
 
+    [System.Runtime.InteropServices.GuidAttribute("58B570A4-02AE-44FC-B36F-630AE32EA4E4")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DataGraphTClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    public interface DataGraphT : ESRI.ArcGIS.Carto.IDataGraphBase, IDataGraphTEvents_Event, IDataGraphT, ESRI.ArcGIS.esriSystem.IPersistStream, ESRI.ArcGIS.Geodatabase.IWorkspaceEditEvents
+    {
+    }
+
     /// <summary>
     /// The event source interface is named in a double-NUL-terminated list, the form
     /// ComSourceInterfacesAttribute takes for a string naming several interfaces; dropping the

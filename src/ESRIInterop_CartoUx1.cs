@@ -1,6 +1,14 @@
 namespace jalbeVia {
     
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("5EE19849-1E82-4BAC-9D20-46F11E774782")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(OverposterGeneralPropertyPageClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface OverposterGeneralPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Creates the native label-placement settings page through COM. Because the class is marked
     /// ComImport and FCanCreate, writing new OverposterGeneralPropertyPageClass() asks COM to
@@ -271,6 +279,14 @@ namespace jalbeVia {
         extern void esriFramework.IComPropertyPage.Cancel();
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("5994C051-D2F9-11D1-9142-0000F87808EE")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PictureElementPropertyPageClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface PictureElementPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage, esriFramework.IComPropertyPage2
+    {
+    }
+
     /// <summary>
     /// Creates the native picture-element page through COM with the same pattern as the class
     /// above. Its Guid is a fixed class id in the same way. The interface list names

@@ -4,6 +4,11 @@ namespace jalbeVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("E08E0FB1-FA43-4119-8B4B-539FB6726D38"), CoClass(typeof(FeatureLayerHTMLPropertyPageClass)), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface FeatureLayerHTMLPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper: the runtime creates the object from the GUID, and every member forwards
     /// to it through the interop layer. The interface list's order and contents must match the type

@@ -4,6 +4,11 @@ namespace jalbeVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("BB708287-C171-11D2-AAF6-000000000000"), CoClass(typeof(FeatureLayerSelectionPropertyPageClass)), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface FeatureLayerSelectionPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Same interop layout as the HTML page wrapper, with a different class GUID. Keep both classes
     /// in step when editing signatures, because they map the same interfaces.

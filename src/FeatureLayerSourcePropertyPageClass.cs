@@ -5,6 +5,14 @@ using esriFramework;
 
 namespace jalbeVia
 {
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[Guid("A1A37857-D673-11D2-9F42-00C04F6BC78E")]
+	[CoClass(typeof(FeatureLayerSourcePropertyPageClass))]
+	public interface FeatureLayerSourcePropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// Wrapper class for the instantiation of jalbeVia.FeatureLayerSourcePropertyPageClass objects.
 	/// </summary>

@@ -5,6 +5,14 @@ using esriFramework;
 
 namespace jalbeVia
 {
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[Guid("204034D1-F6EA-11D0-83AD-080009B996CC")]
+	[CoClass(typeof(FillShapeElementPropertyPageClass))]
+	public interface FillShapeElementPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage, IComPropertyPage2
+	{
+	}
+
 	/// <summary>
 	/// Wrapper class for the instantiation of jalbeVia.FillShapeElementPropertyPageClass objects.
 	/// </summary>

@@ -2,6 +2,14 @@ namespace jalbeVia
 {
     
     
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.GuidAttribute("AF5279B2-0B8B-11D2-A26E-080009B6F22B")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(FramePropertyPageClass))]
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    public interface FramePropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage, esriFramework.IComPropertyPage2
+    {
+    }
+
     /// <summary>
     /// COM-imported coclass for a frame property page. Every member is an InternalCall extern, so
     /// the runtime forwards each call through COM to the native component registered under the Guid

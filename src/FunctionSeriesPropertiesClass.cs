@@ -2,6 +2,14 @@ namespace jalbeVia
 {
     
     
+    [global::System.Runtime.InteropServices.GuidAttribute("98C74457-BA05-4284-A0F8-D5B45711176A")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(FunctionSeriesPropertiesClass))]
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface FunctionSeriesProperties : jalbeVia.ISeriesProperties, jalbeVia.IFunctionSeriesProperties, ESRI.ArcGIS.Carto.IFeatureLayerSelectionEvents, ESRI.ArcGIS.Carto.ISelectionEvents, ESRI.ArcGIS.Carto.IDefinitionExpressionEvents
+    {
+    }
+
     /// <summary>
     /// COM-imported chart series component. Besides the series interfaces it implements three layer
     /// event interfaces, so it must be connected to the layer as a sink for those events; after

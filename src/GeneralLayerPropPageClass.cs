@@ -2,6 +2,14 @@ namespace jalbeVia
 {
 
 
+[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+[System.Runtime.InteropServices.GuidAttribute("49C65517-D260-11D2-9F48-00C04F8ED21A")]
+[System.Runtime.InteropServices.CoClassAttribute(typeof(GeneralLayerPropPageClass))]
+[System.Runtime.InteropServices.ComImport()]
+public interface GeneralLayerPropPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+{
+}
+
 /// <summary>
 /// Managed wrapper for the layer general settings page, created through COM. Every member is an
 /// extern call into the native object, so behaviour, argument checks and failures all come from the

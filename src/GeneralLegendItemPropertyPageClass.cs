@@ -2,6 +2,14 @@ namespace jalbeVia
 {
 
 
+[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+[System.Runtime.InteropServices.GuidAttribute("C734D617-7A46-11D2-87D5-0000F8751720")]
+[System.Runtime.InteropServices.CoClassAttribute(typeof(GeneralLegendItemPropertyPageClass))]
+[System.Runtime.InteropServices.ComImport()]
+public interface GeneralLegendItemPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+{
+}
+
 /// <summary>
 /// Managed wrapper for the legend item general settings page, created through COM. Members are
 /// extern calls into the native object, so behaviour and failures come from it, and a failing

@@ -4,6 +4,11 @@ namespace jalbeVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("884EE217-35D0-4BFF-8776-5925046EC487"), CoClass(typeof(GridHatchPropertyPageClass)), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface GridHatchPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for the hatch page's COM class. new creates the native object
     /// through the GUID, which FCanCreate permits. ClassInterfaceType.None exposes no class

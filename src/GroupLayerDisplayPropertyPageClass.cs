@@ -4,6 +4,11 @@ namespace jalbeVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("27DB7366-3F51-4641-A26B-9352793643EE"), CoClass(typeof(GroupLayerDisplayPropertyPageClass)), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface GroupLayerDisplayPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Wrapper for the group-layer display page's COM class. Its member layout matches the hatch
     /// page wrapper, and only the GUID and the coclass interface it extends differ. new creates the

@@ -5,6 +5,14 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
+    [Guid("130D219D-CAC3-11D3-92FB-00600802E603")]
+    [CoClass(typeof(HorizontalBarLegendItemPropertyPageClass))]
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface HorizontalBarLegendItemPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// COM import of the horizontal bar legend item property page. Constructing this class creates
     /// the registered COM object named by the Guid, and every member below forwards to that object.

@@ -4,6 +4,14 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
+	[ComImport]
+	[Guid("C734D618-7A46-11D2-87D5-0000F8751720")]
+	[CoClass(typeof(HorizontalLegendItemPropertyPageClass))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public interface HorizontalLegendItemPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// COM import of the horizontal legend item property page. Its member list matches the bar
 	/// variant; only the Guid and the coclass interface differ. Creating it instantiates the

@@ -4,6 +4,14 @@ namespace jalbeVia
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
 
+  [ComImport()]
+  [Guid("A699C566-C325-4380-874F-82EB2CAF89B7")]
+  [CoClass(typeof(InteriorLabelsPropertyPageClass))]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+  public interface InteriorLabelsPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+  {
+  }
+
   /// <summary>
   /// COM coclass wrapper: constructing it with new asks COM to create the object behind this GUID,
   /// and every member is forwarded to that object through the runtime, so no method here has a

@@ -18,6 +18,14 @@ namespace jalbeVia
     #region jalbeVia.IndexGridPropertyPageClass
 
     [Guid("a74bd95b-a5e1-11d2-aae2-000000000000")]
+    [CoClass(typeof(IndexGridPropertyPageClass))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComImport]
+    public interface IndexGridPropertyPage : ESriFramework.IPropertyPage, ESriFramework.IPropertyPageContext, ESriFramework.IComPropertyPage2, ESriFramework.IComPropertyPage
+    {
+    }
+
+    [Guid("a74bd95b-a5e1-11d2-aae2-000000000000")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
@@ -295,6 +303,14 @@ namespace jalbeVia
     // jalbeVia.IndexTabPropertyPageClass
 
     #region jalbeVia.IndexTabPropertyPageClass
+
+    [Guid("ad1f2dbf-a2bc-11d2-aae1-000000000000")]
+    [CoClass(typeof(IndexTabPropertyPageClass))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComImport]
+    public interface IndexTabPropertyPage : ESriFramework.IPropertyPage, ESriFramework.IPropertyPageContext, ESriFramework.IComPropertyPage2, ESriFramework.IComPropertyPage
+    {
+    }
 
     [Guid("ad1f2dbf-a2bc-11d2-aae1-000000000000")]
     [ClassInterface(ClassInterfaceType.None)]

@@ -6,6 +6,14 @@ namespace jalbeVia
     using ESRI.ArcGIS.esriSystem;
     
     
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("12BA3732-4FF2-11D3-B8BD-00600802E603")]
+    [CoClass(typeof(LegendPatchPropertyPageClass))]
+    [ComImport()]
+    public interface LegendPatchPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Class Implemented by the jalbeVia.LegendPatchPropertyPage class
     /// </summary>
@@ -298,6 +306,14 @@ namespace jalbeVia
         extern void esriFramework.IComPropertyPage.Cancel();
     }
     
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("0F220A18-FABB-11D3-9FE4-00C04F6BC78E")]
+    [CoClass(typeof(LegendWizardClass))]
+    [ComImport()]
+    public interface LegendWizard : ILegendWizard
+    {
+    }
+
     /// <summary>
     /// Class Implemented by the jalbeVia.LegendWizard class
     /// </summary>
@@ -318,6 +334,14 @@ namespace jalbeVia
         public virtual extern bool DoModal([In()] [ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int parentHWnd);
     }
     
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("ECC02510-2F09-4421-A2FF-52011BC1BC55")]
+    [CoClass(typeof(LengthGraphicPropertyPageClass))]
+    [ComImport()]
+    public interface LengthGraphicPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage, esriFramework.IComPropertyPage2
+    {
+    }
+
     /// <summary>
     /// Class Implemented by the jalbeVia.LengthGraphicPropertyPage class
     /// </summary>

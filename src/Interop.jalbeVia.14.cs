@@ -7,6 +7,11 @@ using ESRI.ArcGIS.esriSystem;
 
 namespace jalbeVia
 {
+    [Guid("31F26E71-A038-11D2-AE7E-080009EC732A"), CoClass(typeof(MapGridIntervalsPropertyPageClass)), ComImport, TypeLibType((short) 2)]
+    public interface MapGridIntervalsPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// ComImport makes "new" create the native page from this CLSID, so the class has no managed
     /// body and must keep no fields. ClassInterface 0 exposes no generated class interface, and

@@ -4,6 +4,11 @@ namespace jalbeVia
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
+	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("20664808-0F77-11D2-A270-080009B6F22B"), CoClass(typeof(MaplexAnnoLEPropsPlacementPropertyPageClass))]
+	public interface MaplexAnnoLEPropsPlacementPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// A runtime-callable wrapper for the native placement page. Because of ComImport, `new`
 	/// creates the native object from the Guid, so there is no managed constructor logic. Every
@@ -217,6 +222,11 @@ namespace jalbeVia
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void esriFramework.IComPropertyPage.Cancel();
+	}
+
+	[ComImport, Guid("20664808-6122-334B-BC55-7EF340B01233"), CoClass(typeof(MaplexAnnoLEPropsStackingPropertyPageClass)), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public interface MaplexAnnoLEPropsStackingPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+	{
 	}
 
 	/// <summary>

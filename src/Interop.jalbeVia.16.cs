@@ -4,6 +4,14 @@ namespace jalbeVia
     using System.Runtime.InteropServices;
     using esriFramework;
 
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("20664808-CB77-1AD2-9F34-0AC04D6EC6A5")]
+    [CoClass(typeof(MaplexLabelStylePropertyPageClass))]
+    [ComImport]
+    public interface MaplexLabelStylePropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for a native property page. Every member is extern with no managed
     /// body, so behaviour, argument checks and failures all come from the native object; a failing
@@ -219,6 +227,14 @@ namespace jalbeVia
         extern void IComPropertyPage.Apply();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IComPropertyPage.Cancel();
+    }
+
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("20664808-CA09-1ADA-9FA4-0AB04DCBC6A5")]
+    [CoClass(typeof(MaplexLabelStyleSelectorClass))]
+    [ComImport]
+    public interface MaplexLabelStyleSelector : IStyleSelector, ILabelStyleSelector, ESRI.ArcGIS.SystemUI.IComPropertySheetEvents
+    {
     }
 
     /// <summary>

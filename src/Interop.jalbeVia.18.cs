@@ -3,6 +3,14 @@
 namespace jalbeVia
 {
 
+    [System.Runtime.InteropServices.Guid("EE02B625-6A44-11D4-A643-0008C711C8C1")]
+    [System.Runtime.InteropServices.CoClass(typeof(NewGeoTransformationDialogClass))]
+    [System.Runtime.InteropServices.TypeLibType((System.Int16)(2))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface NewGeoTransformationDialog : INewGeoTransformationDialog
+    {
+    }
+
     /// <summary>
     /// Projection of a COM coclass. Because of ComImport and this Guid, `new` creates the component
     /// through COM by this CLSID. It fails with a COMException when the component is not registered
@@ -23,6 +31,14 @@ namespace jalbeVia
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern ESRI.ArcGIS.Geometry.IGeoTransformation DoModal([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.In()] ESRI.ArcGIS.Geometry.IGeographicCoordinateSystem pSourceGCS, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.In()] ESRI.ArcGIS.Geometry.IGeographicCoordinateSystem pTargetGCS);
+    }
+
+    [System.Runtime.InteropServices.Guid("48980FF4-F493-11D1-8788-0000F8751720")]
+    [System.Runtime.InteropServices.CoClass(typeof(NorthArrowElementPropertyPageClass))]
+    [System.Runtime.InteropServices.TypeLibType((System.Int16)(2))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface NorthArrowElementPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+    {
     }
 
     /// <summary>
@@ -318,6 +334,14 @@ namespace jalbeVia
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void esriFramework.IComPropertyPage.Cancel();
+    }
+
+    [System.Runtime.InteropServices.TypeLibType((System.Int16)(2))]
+    [System.Runtime.InteropServices.Guid("A340840D-797F-11D2-87D4-0000F8751720")]
+    [System.Runtime.InteropServices.CoClass(typeof(NorthArrowSelectorClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface NorthArrowSelector : esriFramework.IStyleSelector, ESRI.ArcGIS.SystemUI.IComPropertySheetEvents
+    {
     }
 
     /// <summary>

@@ -3,6 +3,14 @@ namespace jalbeVia {
 	using System.Runtime.InteropServices;
 	
 	
+	[ComImport()]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[Guid("98DD7040-FEB4-11D3-9F7C-00C04F6BC709")]
+	[CoClass(typeof(PieChartPropertyPageClass))]
+	public interface PieChartPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, IRendererPropertyPage, esriFramework.IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// Creatable COM class for the pie chart renderer page. All members are InternalCall externs
 	/// forwarded to the native object, so signatures and attribute order must match its vtable
@@ -238,6 +246,14 @@ namespace jalbeVia {
 		extern void esriFramework.IComPropertyPage.Cancel();
 	}
 	
+	[ComImport()]
+	[Guid("D2EC88BD-06F8-4A72-802B-ED855A6CD8B0")]
+	[CoClass(typeof(PieSeriesPropertiesClass))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public interface PieSeriesProperties : ISeriesProperties, IPieSeriesProperties, IDataSortSeriesProperties, ESRI.ArcGIS.Carto.IFeatureLayerSelectionEvents, ESRI.ArcGIS.Carto.ISelectionEvents, ESRI.ArcGIS.Carto.IDefinitionExpressionEvents
+	{
+	}
+
 	/// <summary>
 	/// Not marked FCanCreate, so it is obtained from the renderer or page instead of being created
 	/// directly. It also receives layer selection and definition expression events.
@@ -296,6 +312,14 @@ namespace jalbeVia {
 		public virtual extern void DefinitionExpressionChanged([In()] [MarshalAs(UnmanagedType.IUnknown)] object pSource);
 	}
 	
+	[ComImport()]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[Guid("98DD703A-FEB4-11D3-9F7C-00C04F6BC709")]
+	[CoClass(typeof(PieSizeDialogClass))]
+	public interface PieSizeDialog : IRendererUIDialog2
+	{
+	}
+
 	/// <summary>
 	/// Modal dialog for pie size settings; creatable directly.
 	/// </summary>
@@ -313,6 +337,14 @@ namespace jalbeVia {
 		public virtual extern bool DoModal([In()] [ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int parentHWnd);
 	}
 	
+	[ComImport()]
+	[Guid("08EBFEB4-0705-4C85-A940-A5EF65E5DCA0")]
+	[CoClass(typeof(PointSeriesPropertiesClass))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public interface PointSeriesProperties : ISeriesProperties, IPointSeriesProperties, ESRI.ArcGIS.Carto.IFeatureLayerSelectionEvents, ESRI.ArcGIS.Carto.ISelectionEvents, ESRI.ArcGIS.Carto.IDefinitionExpressionEvents
+	{
+	}
+
 	/// <summary>
 	/// Point chart counterpart of PieSeriesPropertiesClass without the sorting interface, so series
 	/// order cannot be set here.

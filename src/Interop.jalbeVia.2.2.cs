@@ -7,6 +7,11 @@ using ESRI.ArcGIS.esriSystem;
 
 namespace jalbeVia
 {
+    [Guid("8AF09A6F-A0DD-11D2-AE7F-080009EC732A"), CoClass(typeof(MapGridLabelsPropertyPageClass)), ComImport, TypeLibType((short) 2)]
+    public interface MapGridLabelsPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// ComImport makes "new" create the native labels page from this CLSID, so the class must stay
     /// body-less and keep no fields. ClassInterface 0 exposes no generated class interface, and

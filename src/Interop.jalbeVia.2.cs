@@ -11,6 +11,11 @@ namespace jalbeVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [Guid("AE1248B6-CD1E-11D2-9F25-00C04F6BC709"), CoClass(typeof(BiUniqueValuePropertyPageClass)), ComImport, TypeLibType((short) 2)]
+    public interface BiUniqueValuePropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, IRendererPropertyPage, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Because of ComImport, constructing this class creates the COM object registered under the
     /// Guid; TypeLibType 2 is the creatable flag, and ClassInterface 0 means no class interface is
@@ -196,6 +201,11 @@ namespace jalbeVia
         extern void esriFramework.IComPropertyPage.Cancel();
     }
 
+    [Guid("EE23A189-DE16-11D2-B868-00600802E603"), CoClass(typeof(BorderSelectorClass)), ComImport, TypeLibType((short) 2)]
+    public interface BorderSelector : esriFramework.IStyleSelector, IComPropertySheetEvents
+    {
+    }
+
     /// <summary>
     /// Creating this class makes the registered border selector through COM. It exposes the
     /// style-selector calls and the property-sheet apply event.
@@ -219,6 +229,11 @@ namespace jalbeVia
         public virtual extern object GetStyle([In] int Index);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void OnApply();
+    }
+
+    [Guid("04FE20CB-B9AA-4F9D-962B-E3FFC70D1F0D"), CoClass(typeof(BoxPlotSeriesPropertiesClass)), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface BoxPlotSeriesProperties : ESRI.ArcGIS.Carto.IFeatureLayerSelectionEvents, IBoxPlotSeriesProperties, ISeriesProperties, ESRI.ArcGIS.Carto.ISelectionEvents, ESRI.ArcGIS.Carto.IDefinitionExpressionEvents
+    {
     }
 
     /// <summary>

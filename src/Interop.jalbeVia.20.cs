@@ -3,6 +3,14 @@
 namespace jalbeVia {
     
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6E3EAC2C-9699-4505-BB82-E41F986DE11A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PrincipalDigitsPropertyPageClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface PrincipalDigitsPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// ComImport with this Guid makes "new PrincipalDigitsPropertyPageClass()" create the COM
     /// object registered under that class id instead of a managed object, so the class must be
@@ -282,6 +290,14 @@ namespace jalbeVia {
         extern void esriFramework.IComPropertyPage.Cancel();
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("F891FE58-E796-11D2-9F31-00C04F6BC709")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ProportionalSymbolPropertyPageClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface ProportionalSymbolPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, IRendererPropertyPage, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Same construction rule as the class above: the Guid is the COM class id used when the
     /// wrapper is created with new, and creation fails unless that class is registered.
@@ -509,6 +525,14 @@ namespace jalbeVia {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void esriFramework.IComPropertyPage.Cancel();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("3686D1FC-FE89-11D3-9FE6-00C04F6BC78E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(QueryWizardClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface QueryWizard : IQueryWizard
+    {
     }
 
     /// <summary>

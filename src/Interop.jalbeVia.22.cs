@@ -1,4 +1,12 @@
 namespace jalbeVia {
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("A4B3E6D3-EF1C-11D1-8786-0000F8751720")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SizeAndPositionPropertyPageClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    public interface SizeAndPositionPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage, esriFramework.IComPropertyPage2
+    {
+    }
+
     /// <summary>
     /// The runtime creates this class as a native COM object from the class id in the Guid
     /// attribute below. None of the members have a managed body: every call goes through the COM
@@ -330,6 +338,14 @@ namespace jalbeVia {
         public virtual extern bool QueryCancel();
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("4EAB5691-8F9C-11D2-AB21-00C04FA334B3")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SingleSymbolPropertyPageClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    public interface SingleSymbolPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, jalbeVia.IRendererPropertyPage, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// This page is created from its own class id. Its interface list adds IRendererPropertyPage,
     /// which the size and position page does not implement, so only this page exposes CanEdit.

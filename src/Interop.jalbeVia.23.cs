@@ -4,6 +4,14 @@ using esriFramework;
 
 namespace jalbeVia
 {
+    [Guid("BBCFA855-DE33-11D2-B868-00600802E603")]
+    [CoClass(typeof(SymbolBorderPropertyPageClass))]
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface SymbolBorderPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage, IComPropertyPage2
+    {
+    }
+
     /// <summary>
     /// The GUID is the class identifier that the COM runtime uses when this class is created with
     /// new. Changing it makes new create a different native class, or fail if no class is
@@ -188,6 +196,14 @@ namespace jalbeVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool QueryCancel();
     }
+    [Guid("51CF4CF1-C37F-11D2-9F22-00C04F6BC709")]
+    [CoClass(typeof(SymbolLevelDialogClass))]
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface SymbolLevelDialog : ISymbolLevelDialog
+    {
+    }
+
     /// <summary>
     /// This dialog is created the same way, through its class identifier. It exposes only DoModal.
     /// </summary>
@@ -200,6 +216,14 @@ namespace jalbeVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool DoModal([In(), ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int parentHWnd);
     }
+    [Guid("C6F0AD3E-FA72-4110-A5AF-1B43857C6550")]
+    [CoClass(typeof(SymbolLevelsDialogClass))]
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface SymbolLevelsDialog : ISymbolLevelsDialog
+    {
+    }
+
     [Guid("C6F0AD3E-FA72-4110-A5AF-1B43857C6550")]
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]

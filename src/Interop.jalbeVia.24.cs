@@ -8,6 +8,14 @@ namespace jalbeVia
     using ESRI.ArcGIS.Display;
     using ESRI.ArcGIS.esriSystem;
 
+    [ComImport]
+    [Guid("9BCE2BA1-FDF3-11D0-83B5-080009B996CC")]
+    [CoClass(typeof(TextElementPropertyPageClass))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface TextElementPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage, IComPropertyPage2
+    {
+    }
+
     /// <summary>
     /// TextElementPropertyPageClass
     /// </summary>
@@ -205,6 +213,11 @@ namespace jalbeVia
         extern void IComPropertyPage2.Apply();
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IComPropertyPage2.Cancel();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("FB20665E-DB1C-11D2-9F2E-00C04F6BC709"), CoClass(typeof(TransparencyFieldDialogClass))]
+    public interface TransparencyFieldDialog : IRendererUIDialog, IRendererUIDialog2
+    {
     }
 
     /// <summary>

@@ -2,6 +2,14 @@ namespace jalbeVia
 {
 
 	#region UniqueValuePropertyPageClass
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("683C994E-A17B-11D1-8816-080009EC732A")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(UniqueValuePropertyPageClass))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16) 2)]
+	public interface UniqueValuePropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, IRendererPropertyPage, esriFramework.IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// COM import of the native unique-value renderer property page. Every member is an
 	/// InternalCall extern, so calls are forwarded through the runtime to the native object and no
@@ -361,6 +369,14 @@ namespace jalbeVia
 	#endregion
 
 	#region VerticalLegendItemPropertyPageClass
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("C734D619-7A46-11D2-87D5-0000F8751720")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(VerticalLegendItemPropertyPageClass))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16) 2)]
+	public interface VerticalLegendItemPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// COM import of the native legend item property page. It has the same page contracts as the
 	/// renderer page except IRendererPropertyPage, so it has no CanEdit; every member is an

@@ -3,6 +3,14 @@ namespace jalbeVia
 
 #pragma warning disable CS1591
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("30213DC0-69BA-45B2-B19D-E19C8D2B72D6")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CadastralFabricLayerHistoryPropPageClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface CadastralFabricLayerHistoryPropPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// A runtime-callable wrapper for a native COM class. Because of ComImport, "new" creates the
     /// object through COM from the GUID below, not in managed code. No member here has a managed
@@ -249,6 +257,14 @@ namespace jalbeVia
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void esriFramework.IComPropertyPage.Cancel();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.GuidAttribute("C4ADB337-E869-11D2-9F55-00C04F6BC78E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CalibratedBorderPropertyPageClass))]
+    public interface CalibratedBorderPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
     }
 
     /// <summary>

@@ -6,6 +6,11 @@ using stdole;
 
 namespace jalbeVia
 {
+    [ComImport, Guid("68E95091-E60D-11D2-9F31-00C04F6BC709"), CoClass(typeof(CombiUniqueValuePropertyPageClass)), TypeLibType((short) 2)]
+    public interface CombiUniqueValuePropertyPage : IRendererPropertyPage, esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for the native combined unique-value property page. The Guid is the
     /// class ID used to create the native object, so changing it breaks creation. TypeLibType 2 is
@@ -232,6 +237,11 @@ namespace jalbeVia
         extern void esriFramework.IComPropertyPage.Apply();
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         extern void esriFramework.IComPropertyPage.Cancel();
+    }
+
+    [ComImport, TypeLibType((short) 2), Guid("E2CBE513-53EF-4474-AAA7-3B5C54A7CECE"), CoClass(typeof(CornerLabelPropertyPageClass))]
+    public interface CornerLabelPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
     }
 
     /// <summary>

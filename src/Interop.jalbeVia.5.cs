@@ -2,6 +2,14 @@
 
 namespace jalbeVia
 {
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.GuidAttribute("F4ADC64F-A76D-11D2-AB27-00C04FA334B3")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DataExclusionQueryPropertyPageClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface DataExclusionQueryPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Runtime callable wrapper for a COM class; FCanCreate and ComImport let new create the object
     /// through its registered GUID, and every member is an extern InternalCall that runs in the COM
@@ -286,6 +294,14 @@ namespace jalbeVia
         extern void esriFramework.IComPropertyPage.Cancel();
     }
     
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.GuidAttribute("6DB491E0-9854-46E0-9F0A-29F5F3BF30CF")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DataFrameAreaOfInterestDialogClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface DataFrameAreaOfInterestDialog : IDataFrameAreaOfInterestDialog
+    {
+    }
+
     /// <summary>
     /// Wrapper for the dialog that edits a map frame's area of interest; created through COM like
     /// the page above.
@@ -308,6 +324,14 @@ namespace jalbeVia
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("C6BB8296-763B-426E-8AF5-D80254DDCAD7")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DataFrameClippingDialogClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface DataFrameClippingDialog : IDataFrameClippingDialog
+    {
+    }
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.GuidAttribute("C6BB8296-763B-426E-8AF5-D80254DDCAD7")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class DataFrameClippingDialogClass : DataFrameClippingDialog, IDataFrameClippingDialog
@@ -322,6 +346,14 @@ namespace jalbeVia
         public virtual extern bool DoModal([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ESRI.ArcGIS.Carto.IMapFrame pMapFrame, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ESRI.ArcGIS.Carto.IGraphicsContainer pContainer, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int parentWindow);
     }
     
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.GuidAttribute("6DB491DF-9854-46E0-9F0A-29F5F3BF30CF")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DataFrameFixedExtentDialogClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface DataFrameFixedExtentDialog : IDataFrameFixedExtentDialog
+    {
+    }
+
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("6DB491DF-9854-46E0-9F0A-29F5F3BF30CF")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -7,6 +7,14 @@ namespace jalbeVia
     using System.Runtime.InteropServices;
     using stdole;
 
+    [ComImport()]
+    [TypeLibType(2)]
+    [Guid("022964B5-AA6B-4A10-91E9-801AFF8788E6")]
+    [CoClass(typeof(DataGraphTScatterPlotMatrixClass))]
+    public interface DataGraphTScatterPlotMatrix : ESRI.ArcGIS.Carto.IDataGraphBase, IDataGraphTEvents_Event, IDataGraphT, ESRI.ArcGIS.esriSystem.IPersistStream, ESRI.ArcGIS.Geodatabase.IWorkspaceEditEvents
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper: members are InternalCall externs, so the runtime forwards each call to
     /// the underlying COM object. Member order and signatures must stay matched to the COM
@@ -152,6 +160,14 @@ namespace jalbeVia
         public virtual extern void OnUndoEditOperation();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void OnRedoEditOperation();
+    }
+
+    [ComImport()]
+    [TypeLibType(2)]
+    [Guid("FD21F232-67A6-11D3-9F66-00C04F6BC709")]
+    [CoClass(typeof(DataHistogramClass))]
+    public interface DataHistogram : IHistogram, IDataHistogram, ESRI.ArcGIS.esriSystem.IStatisticsResults
+    {
     }
 
     /// <summary>

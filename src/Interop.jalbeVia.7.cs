@@ -5,6 +5,14 @@ using esriFramework;
 
 namespace jalbeVia
 {
+	[ComImport]
+	[Guid("92B0C6D0-D361-11D2-8CD0-00C04F5B951E")]
+	[CoClass(typeof(FeatureIdentifyObjectClass))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public interface FeatureIdentifyObject : ESRI.ArcGIS.Carto.IFeatureIdentifyObj, ESRI.ArcGIS.Carto.IBasicMapIdentifyObject, ESRI.ArcGIS.Carto.IMapIdentifyObject, ESRI.ArcGIS.Carto.IIdentifyObj, ESRI.ArcGIS.Carto.IRowIdentifyObject
+	{
+	}
+
 	/// <summary>
 	/// Class created through COM by its CLSID; FCanCreate lets callers instantiate it with new. The
 	/// settable Feature, BasicMap, Map and Row inputs are write-only apart from Row, so a caller
@@ -99,6 +107,14 @@ namespace jalbeVia
 			get;
 		}
 	}
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[Guid("A1A37858-D673-11D2-9F42-00C04F6BC78E")]
+	[CoClass(typeof(FeatureLayerDisplayPropertyPageClass))]
+	public interface FeatureLayerDisplayPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// Every member is extern with InternalCall, so calls go straight to the COM object; adding a
 	/// body, reordering members or removing one breaks the interop layout, because the runtime maps

@@ -4,6 +4,14 @@ namespace jalbeVia
 {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("57BC7953-0FD7-11D3-9F83-00C04F6BC6A5")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GraphicsLayerAnnoPropertyPageClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface GraphicsLayerAnnoPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("57BC7953-0FD7-11D3-9F83-00C04F6BC6A5")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class GraphicsLayerAnnoPropertyPageClass : jalbeVia.GraphicsLayerAnnoPropertyPage, esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
@@ -319,6 +327,14 @@ namespace jalbeVia
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void esriFramework.IComPropertyPage.Cancel();
     }
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("D7A07C91-F9A1-11D1-ADEC-080009EC732A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GraticuleFactoryClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface GraticuleFactory : jalbeVia.IMapGridFactory
+    {
+    }
+
     /// <summary>
     /// This is a COM factory coclass, created through CoCreateInstance from this Guid in the same
     /// way as the property pages. It exposes only IMapGridFactory.
@@ -339,6 +355,14 @@ namespace jalbeVia
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern ESRI.ArcGIS.Carto.IMapGrid Create([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ESRI.ArcGIS.Carto.IMapFrame MapFrame);
     }
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("5F7E1D44-3DEA-411B-838A-49FC718201A2")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GraticuleIntervalsPropertyPageClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface GraticuleIntervalsPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// This wrapper has the same member set and interop rules as the annotation page wrapper above.
     /// Only the CLSID differs, so each edit to one normally has to be mirrored in the other. The

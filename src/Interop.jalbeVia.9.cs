@@ -1,5 +1,13 @@
 namespace jalbeVia
 {
+	[global::System.Runtime.InteropServices.ComImportAttribute]
+	[global::System.Runtime.InteropServices.GuidAttribute("1476C784-6F57-11D2-A2C6-080009B6F22B")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(GroupLayerPropertyPageClass))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	public interface GroupLayerPropertyPage : global::esriFramework.IPropertyPage, global::esriFramework.IPropertyPageContext, global::esriFramework.IComPropertyPage2, global::esriFramework.IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// Runtime-callable wrapper for a COM coclass: ComImport plus the Guid make "new
 	/// GroupLayerPropertyPageClass()" create the native object by that CLSID, and every extern
@@ -270,6 +278,14 @@ namespace jalbeVia
 		extern void global::esriFramework.IComPropertyPage.Cancel();
 	}
 	
+	[global::System.Runtime.InteropServices.ComImportAttribute]
+	[global::System.Runtime.InteropServices.GuidAttribute("808D7BD5-EAA2-11D1-ADE5-080009EC732A")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(GxBrowserFactoryClass))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	public interface GxBrowserFactory : global::ESRI.ArcGIS.Carto.ILayerFactory
+	{
+	}
+
 	/// <summary>
 	/// Wrapper for the coclass registered under this Guid; as with the property page, FCanCreate
 	/// together with ComImport lets managed code construct it directly, and the members only
@@ -318,6 +334,14 @@ namespace jalbeVia
 		public virtual extern global::ESRI.ArcGIS.Carto.IEnumLayer Create([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object inputObject);
 	}
 	
+	[global::System.Runtime.InteropServices.ComImportAttribute]
+	[global::System.Runtime.InteropServices.GuidAttribute("C5177DF4-6816-4A3E-8BBA-F355D4EF0F8B")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(HistogramSeriesPropertiesClass))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	public interface HistogramSeriesProperties : global::jalbeVia.ISeriesProperties, global::jalbeVia.IHistogramSeriesProperties, global::ESRI.ArcGIS.Carto.IFeatureLayerSelectionEvents, global::ESRI.ArcGIS.Carto.ISelectionEvents, global::ESRI.ArcGIS.Carto.IDefinitionExpressionEvents
+	{
+	}
+
 	/// <summary>
 	/// Unlike the other two classes, this one carries no FCanCreate flag, so instances are normally
 	/// obtained from the native side rather than constructed here; it exposes both the series

@@ -1,5 +1,10 @@
 namespace jalbeVia
 {
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("D5B08F1B-D160-468A-8CC1-8D58A74CFB4B"), System.Runtime.InteropServices.CoClass(typeof(AnnoLabelClassesPropertyPageClass)), System.Runtime.InteropServices.TypeLibType((short)2)]
+    public interface AnnoLabelClassesPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for the COM class with this CLSID. Constructing it with new creates
     /// the native page through COM, so the GUID must match the registered class exactly.

@@ -4,6 +4,14 @@ namespace jalbeVia
 	using System;
 	using System.Runtime.CompilerServices;
 
+	[Guid("5A51E1DF-2DAF-11D3-9F52-00C04F6BC709")]
+	[CoClass(typeof(DataSamplingPropertyPageClass))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComImport]
+	public interface DataSamplingPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// Runtime-callable wrapper for a COM class. Creating it with new activates the COM object
 	/// registered under this GUID, so the GUID must match that registration exactly.
@@ -218,6 +226,14 @@ namespace jalbeVia
 		extern void esriFramework.IComPropertyPage.Cancel();
 	}
 
+	[Guid("C3F131C6-2596-11D3-9F9D-00C04F6BC78E")]
+	[CoClass(typeof(DatumCheckerClass))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComImport]
+	public interface DatumChecker : IDatumChecker, IDatumChecker2
+	{
+	}
+
 	/// <summary>
 	/// Wraps the COM datum checker. Its methods take a parent window handle, which suggests any
 	/// warning dialog is owned by that window. The check methods return VARIANT_BOOL.
@@ -266,6 +282,14 @@ namespace jalbeVia
 	using System.Runtime.InteropServices;
 	using System;
 	using System.Runtime.CompilerServices;
+
+	[Guid("CA98D4ED-B734-4B61-92A1-8F922DAC54B1")]
+	[CoClass(typeof(DefaultFeatureLayerSymbologyClass))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComImport]
+	public interface DefaultFeatureLayerSymbology : ESRI.ArcGIS.Carto.IFeatureLayerSymbology
+	{
+	}
 
 	/// <summary>
 	/// Wraps the COM default symbology provider for feature layers. As with the other wrappers,

@@ -1,6 +1,14 @@
 namespace jalbeVia {
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("F457915F-4A4D-4FD3-9E52-68F6ECA3B870")]
+    [System.Runtime.InteropServices.CoClass(typeof(LabelWeightsPropertyPageClass))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface LabelWeightsPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("F457915F-4A4D-4FD3-9E52-68F6ECA3B870")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class LabelWeightsPropertyPageClass : LabelWeightsPropertyPage, esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage {
@@ -208,6 +216,14 @@ namespace jalbeVia {
         extern void esriFramework.IComPropertyPage.Cancel();
     }
     
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("1476C788-6F57-11D2-A2C6-080009B6F22B")]
+    [System.Runtime.InteropServices.CoClass(typeof(LayerDefinitionQueryPropertyPageClass))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface LayerDefinitionQueryPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("1476C788-6F57-11D2-A2C6-080009B6F22B")]

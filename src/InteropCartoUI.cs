@@ -1,6 +1,14 @@
 namespace jalbeVia
 {
 
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("A3408410-797F-11D2-87D4-0000F8751720")]
+    [System.Runtime.InteropServices.CoClass(typeof(ScaleTextSelectorClass))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface ScaleTextSelector : esriFramework.IStyleSelector, ESRI.ArcGIS.SystemUI.IComPropertySheetEvents
+    {
+    }
+
     /// <summary>
     /// Wrapper for the scale-text style selector dialog. FCanCreate lets callers construct it with
     /// new, which activates the COM class by the Guid below. With ClassInterfaceType.None, members
@@ -29,6 +37,14 @@ namespace jalbeVia
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void OnApply();
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("2DC98F3A-38AA-11D3-9F3C-00C04F6BC979")]
+    [System.Runtime.InteropServices.CoClass(typeof(ScaleTrackerClass))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface ScaleTracker : ESRI.ArcGIS.Display.IScaleTracker
+    {
     }
 
     /// <summary>
@@ -112,6 +128,14 @@ namespace jalbeVia
         }
     }
 
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("ED97CD19-8F2B-419F-BA80-87866F59C29D")]
+    [System.Runtime.InteropServices.CoClass(typeof(ScatterPlotMatrixSeriesPropertiesClass))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface ScatterPlotMatrixSeriesProperties : IScatterPlotMatrixSeriesProperties, ISeriesProperties, IHistogramSeriesProperties, IPointSeriesProperties, ESRI.ArcGIS.Carto.IFeatureLayerSelectionEvents, ESRI.ArcGIS.Carto.ISelectionEvents, ESRI.ArcGIS.Carto.IDefinitionExpressionEvents
+    {
+    }
+
     /// <summary>
     /// Series settings for a scatter-plot matrix. This class has no FCanCreate flag, unlike the
     /// selectors and the tracker. It also receives layer selection and definition-expression events
@@ -155,6 +179,14 @@ namespace jalbeVia
         public virtual extern void DefinitionExpressionChanged([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pSource);
     }
 
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("00205997-7B00-4D5C-9330-B795CD5BD8BD")]
+    [System.Runtime.InteropServices.CoClass(typeof(ShadowSelectorClass))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface ShadowSelector : esriFramework.IStyleSelector, ESRI.ArcGIS.SystemUI.IComPropertySheetEvents
+    {
+    }
+
     /// <summary>
     /// Style selector for shadows. Its member set matches ScaleTextSelectorClass, so both are
     /// driven through IStyleSelector in the same way.
@@ -177,6 +209,14 @@ namespace jalbeVia
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void OnApply();
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("F454286D-ACEC-42B0-871B-C8C3489871A5")]
+    [System.Runtime.InteropServices.CoClass(typeof(SimpleNetworkRendererPropertyPageClass))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface SimpleNetworkRendererPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, INetworkRendererPropertyPage
+    {
     }
 
     /// <summary>

@@ -4,6 +4,14 @@ namespace jalbeVia
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
 
+  [ComImport()]
+  [Guid("0FD4D253-9DD3-41B3-ADBB-DBB52318E5C0")]
+  [CoClass(typeof(LabelDefinitionPropertyPageClass))]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+  public interface LabelDefinitionPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+  {
+  }
+
   /// <summary>
   /// COM coclass wrapper for the label definition page, created through this GUID; like the
   /// interior labels page, every member is forwarded to the COM object and the interface list must

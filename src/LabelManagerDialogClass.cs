@@ -4,6 +4,14 @@ namespace jalbeVia
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
 
+  [ComImport()]
+  [Guid("F2C2000F-930C-44C3-92F1-339996823014")]
+  [CoClass(typeof(LabelManagerDialogClass))]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+  public interface LabelManagerDialog : ILabelManagerDialog
+  {
+  }
+
   /// <summary>
   /// COM coclass wrapper for the label manager dialog, created through this GUID.
   /// </summary>

@@ -11,6 +11,14 @@ namespace jalbeVia
 
     
     
+    [Guid("1476C785-6F57-11d2-A2C6-080009B6F22B")]
+    [CoClass(typeof(LayerDrawingPropertyPageClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface LayerDrawingPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for the layer drawing page. ComImport with this Guid makes "new"
     /// create the native COM object, and every member below is an extern with no managed body, so

@@ -11,6 +11,14 @@ namespace jalbeVia
 
     
     
+    [Guid("1476C787-6F57-11d2-A2C6-080009B6F22B")]
+    [CoClass(typeof(LayerFieldsPropertyPageClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface LayerFieldsPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for the layer fields page, with the same member layout as the
     /// drawing page wrapper. Only the Guid differs, so it is that value that selects which native

@@ -3,6 +3,14 @@ namespace jalbeVia {
     using System.Runtime.InteropServices;
     
     
+    [ComImport()]
+    [TypeLibType(((short)(2)))]
+    [Guid("1476C781-6F57-11D2-A2C6-080009B6F22B")]
+    [CoClass(typeof(LayerLabelsPropertyPageClass))]
+    public interface LayerLabelsPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// COM-imported coclass wrapper: creating it activates the native class registered under the
     /// GUID below, and every member forwards to that object, so these declarations must keep the

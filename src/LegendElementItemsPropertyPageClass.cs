@@ -3,6 +3,14 @@ namespace jalbeVia {
     using System.Runtime.InteropServices;
     
     
+    [ComImport()]
+    [TypeLibType(((short)(2)))]
+    [Guid("59EEFF08-FBEC-11D1-878A-0000F8751720")]
+    [CoClass(typeof(LegendElementItemsPropertyPageClass))]
+    public interface LegendElementItemsPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// COM-imported wrapper for the legend items page; members forward to the native class under
     /// the GUID below, and their order and signatures must match the type library.

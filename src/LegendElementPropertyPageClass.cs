@@ -1,6 +1,14 @@
 namespace jalbeVia {
     
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("59EEFF07-FBEC-11D1-878A-0000F8751720")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LegendElementPropertyPageClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface LegendElementPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Managed view of a native COM class; the GUID must match the registered class ID, and
     /// FCanCreate lets managed code create it with new. Every member below is an extern with no

@@ -2,6 +2,14 @@ namespace jalbeVia {
     using System.Runtime.InteropServices;
     
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("A340840F-797F-11D2-87D4-0000F8751720")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LegendItemSelectorClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public interface LegendItemSelector : esriFramework.IStyleSelector, ESRI.ArcGIS.SystemUI.IComPropertySheetEvents
+    {
+    }
+
     /// <summary>
     /// Managed view of a native COM class. The GUID must match its registered class ID.
     /// </summary>

@@ -4,6 +4,14 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
+	[ComImport]
+	[Guid("FF44A615-DCF6-11D0-838B-080009B996CC")]
+	[CoClass(typeof(LineElementPropertyPageClass))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public interface LineElementPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage, esriFramework.IComPropertyPage2
+	{
+	}
+
 	/// <summary>
 	/// COM coclass wrapper; the runtime creates the native object by this GUID, so the GUID must
 	/// match the registered class or construction fails.

@@ -5,6 +5,14 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
+	[ComImport]
+	[Guid("A281C113-88CA-47E9-8986-4BB645983090")]
+	[CoClass(typeof(LineSeriesPropertiesClass))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public interface LineSeriesProperties : ISeriesProperties, ILineSeriesProperties, IDataSortSeriesProperties, IDataGroupSeriesProperties, IFeatureLayerSelectionEvents, ISelectionEvents, IDefinitionExpressionEvents
+	{
+	}
+
 	/// <summary>
 	/// Wrapper for a COM class that holds line-series chart settings and also receives layer
 	/// selection and definition-expression events.

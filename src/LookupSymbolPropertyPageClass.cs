@@ -3,6 +3,14 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace jalbeVia {
+  [ComImport]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+  [Guid("90C47E6F-A102-11D2-AB24-00C04FA334B3")]
+  [CoClass(typeof(LookupSymbolPropertyPageClass))]
+  public interface LookupSymbolPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, IRendererPropertyPage, esriFramework.IComPropertyPage
+  {
+  }
+
   /// <summary>
   /// COM wrapper for the native symbol-lookup renderer page. ComImport with the Guid means "new"
   /// creates the native object, and every extern InternalCall member is forwarded to it, with no

@@ -3,6 +3,14 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace jalbeVia {
+  [ComImport]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+  [Guid("554A9795-B465-4DE6-AEE8-D6B139A56B48")]
+  [CoClass(typeof(MapCachePropertyPageClass))]
+  public interface MapCachePropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+  {
+  }
+
   /// <summary>
   /// COM wrapper for the native map cache page, created from this Guid. Every extern member is
   /// forwarded to the native object. Unlike the lookup page, it does not implement

@@ -5,6 +5,14 @@ using ESRI.ArcGIS.Display;
 using ESRI.ArcGIS.esriSystem;
 namespace jalbeVia
 {
+	[ComImport]
+	[Guid("48980FF5-F493-11D1-8788-0000F8751720")]
+	[CoClass(typeof(MapFrameLocatorPropertyPageClass))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public interface MapFrameLocatorPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// Managed face of the COM class with the CLSID in the Guid attribute. Creating it creates the
 	/// COM object, and every extern member forwards to that object, so no member has a managed

@@ -5,6 +5,14 @@ using ESRI.ArcGIS.Display;
 using ESRI.ArcGIS.esriSystem;
 namespace jalbeVia
 {
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[Guid("48980FF1-F493-11D1-8788-0000F8751720")]
+	[CoClass(typeof(MapFramePropertyPageClass))]
+	public interface MapFramePropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// Managed face of the COM class with the CLSID in the Guid attribute. Creating it creates the
 	/// COM object, and each extern member forwards to it without a managed body. No class interface

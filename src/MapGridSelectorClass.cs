@@ -7,6 +7,14 @@ namespace jalbeVia
     using System;
     
     
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("17DFF3D4-E26D-11D2-AB07-000000000000")]
+    [CoClass(typeof(MapGridSelectorClass))]
+    [ComImport()]
+    public interface MapGridSelector : esriFramework.IStyleSelector, jalbeVia.IMapGridSelector, ESRI.ArcGIS.SystemUI.IComPropertySheetEvents
+    {
+    }
+
     /// <summary>
     /// COM-imported class: constructing it creates the registered COM object with this GUID, and
     /// every member below forwards to that object through the listed interfaces.

@@ -11,6 +11,14 @@ namespace jalbeVia
     using System;
     
     
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("17DFF3D3-E26D-11D2-AB07-000000000000")]
+    [CoClass(typeof(MapGridStyleGalleryClassClass))]
+    [ComImport()]
+    public interface MapGridStyleGalleryClass : esriDisplay.IStyleGalleryClass, esriDisplay.IStyleGalleryClass2
+    {
+    }
+
     /// <summary>
     /// COM-imported coclass; members are implemented by the registered native object, not by
     /// managed code.

@@ -10,6 +10,14 @@ namespace jalbeVia
     using System;
     
     
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("520D8051-DA49-11D2-AB02-000000000000")]
+    [CoClass(typeof(MapGridSystemPropertyPageClass))]
+    [ComImport()]
+    public interface MapGridSystemPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// COM-imported property page class exposing four page interfaces; members with matching names
     /// are split into public and explicit forms so each interface keeps its own vtable entry.

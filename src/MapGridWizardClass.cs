@@ -7,6 +7,14 @@ namespace jalbeVia
     using System;
     
     
+    [Guid("DE76FAD8-EE01-11D3-9FDB-00C04F6BC78E")]
+    [CoClass(typeof(MapGridWizardClass))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComImport()]
+    public interface MapGridWizard : jalbeVia.IMapGridWizard
+    {
+    }
+
     /// <summary>
     /// COM-imported wizard class; constructing it creates the registered object with this GUID.
     /// </summary>

@@ -6,6 +6,11 @@ using esriFramework;
 
 namespace jalbeVia
 {	
+	[ComImport, Guid("20664808-6892-3F5B-BC55-7EFBB0B01235"), CoClass(typeof(MaplexAnnoLEPropsStrategyPropertyPageClass)), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public interface MaplexAnnoLEPropsStrategyPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// COM coclass wrapper: creating it with new activates the native class by this GUID, and every
 	/// member forwards to the runtime through InternalCall, so no managed body may be added.

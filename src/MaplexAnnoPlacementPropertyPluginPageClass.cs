@@ -6,6 +6,11 @@ using esriFramework;
 
 namespace jalbeVia
 {
+	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("5C4FFB3B-6B31-4510-8237-CD5289F4F72F"), CoClass(typeof(MaplexAnnoPlacementPropertyPluginPageClass))]
+	public interface MaplexAnnoPlacementPropertyPluginPage : IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// COM coclass wrapper with the same interface set and member layout as the strategy page; only
 	/// the GUID selects the native class.

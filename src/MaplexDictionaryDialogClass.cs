@@ -5,6 +5,11 @@ using ESRI.ArcGIS.Carto;
 
 namespace jalbeVia
 {
+	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("26D5CF30-8040-4D69-8474-11F9D8ED57E6"), CoClass(typeof(MaplexDictionaryDialogClass))]
+	public interface MaplexDictionaryDialog : IMaplexDictionaryDialog
+	{
+	}
+
 	/// <summary>
 	/// COM coclass wrapper for the dictionary dialog; its one member runs in native code through
 	/// InternalCall.

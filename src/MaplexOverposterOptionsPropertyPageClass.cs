@@ -9,6 +9,14 @@ using tagPROPPAGEINFO = esriFramework.tagPROPPAGEINFO;
 
 namespace jalbeVia
 {
+    [TypeLibType(2)]
+    [ComImport]
+    [Guid("E2364829-F464-45FF-B825-DE12E0CBA316")]
+    [CoClass(typeof(MaplexOverposterOptionsPropertyPageClass))]
+    public interface MaplexOverposterOptionsPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// COM class wrapper: the runtime creates the native component behind this type, so every
     /// member forwards to native code and has no managed body. Members must keep the order and

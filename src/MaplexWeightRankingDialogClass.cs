@@ -4,6 +4,14 @@ using IMap = ESRI.ArcGIS.Carto.IMap;
 
 namespace jalbeVia
 {
+    [TypeLibType(2)]
+    [ComImport]
+    [Guid("D9C171EE-4FDF-4935-B4B6-4F2338347842")]
+    [CoClass(typeof(MaplexWeightRankingDialogClass))]
+    public interface MaplexWeightRankingDialog : IMaplexWeightRankingDialog
+    {
+    }
+
     /// <summary>
     /// Modal dialog that ranks label and feature weights for the layers of a map.
     /// </summary>

@@ -9,6 +9,14 @@ using tagPROPPAGEINFO = esriFramework.tagPROPPAGEINFO;
 
 namespace jalbeVia
 {
+    [TypeLibType(2)]
+    [ComImport]
+    [Guid("70D40611-F15D-11D0-83A0-080009B996CC")]
+    [CoClass(typeof(MarkerElementPropertyPageClass))]
+    public interface MarkerElementPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage, IComPropertyPage2
+    {
+    }
+
     /// <summary>
     /// Same page protocol as the overposter page, but the interface order differs: here
     /// IComPropertyPage comes before IComPropertyPage2. For that reason the explicit

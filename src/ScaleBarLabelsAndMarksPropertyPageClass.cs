@@ -3,6 +3,14 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("17D0529E-1CF6-11D3-B8A6-00600802E603")]
+    [CoClass(typeof(ScaleBarLabelsAndMarksPropertyPageClass))]
+    [ComImport()]
+    public interface ScaleBarLabelsAndMarksPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// COM class wrapper for the labels-and-marks scale bar page. ComImport with no constructor
     /// body means "new" creates the registered coclass by this GUID, so the class must be

@@ -3,6 +3,14 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
+    [Guid("17D0529D-1CF6-11D3-B8A6-00600802E603")]
+    [CoClass(typeof(ScaleBarScalePropertyPageClass))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComImport()]
+    public interface ScaleBarScalePropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// COM class wrapper for the scale units and divisions page; differs from the labels page only
     /// in GUID, so the two are told apart solely by that registration.

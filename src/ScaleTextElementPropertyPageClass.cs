@@ -4,6 +4,14 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
+	[TypeLibType(2)]
+	[Guid("48980FF2-F493-11d1-8788-0000F8751720")]
+	[CoClass(typeof(ScaleTextElementPropertyPageClass))]
+	[ComImport]
+	public interface ScaleTextElementPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// Summary description for ScaleTextElementPropertyPageClass.
 	/// </summary>

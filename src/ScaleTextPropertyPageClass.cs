@@ -4,6 +4,14 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
+	[TypeLibType(2)]
+	[Guid("59EEFF10-FBEC-11d1-878A-0000F8751720")]
+	[CoClass(typeof(ScaleTextPropertyPageClass))]
+	[ComImport]
+	public interface ScaleTextPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// Summary description for ScaleTextPropertyPageClass.
 	/// </summary>

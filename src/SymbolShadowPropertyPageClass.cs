@@ -4,6 +4,14 @@ using esriFramework;
 
 namespace jalbeVia
 {
+    [Guid("F667263B-C1B9-4EB0-B0A3-220786D14804")]
+    [CoClass(typeof(SymbolShadowPropertyPageClass))]
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface SymbolShadowPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage, IComPropertyPage2
+    {
+    }
+
     /// <summary>
     /// COM class wrapper for the symbol shadow property page. ComImport with no class interface
     /// means every member is an extern InternalCall that the runtime forwards to the COM object, so

@@ -6,6 +6,14 @@ using ESRI.ArcGIS.Geodatabase;
 
 namespace jalbeVia
 {
+    [Guid("962bd9aa-1ec8-11d3-9f4d-00c04f6bc709")]
+    [CoClass(typeof(TableHistogramClass))]
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface TableHistogram : IHistogram, IHistogram2, ITableHistogram, IDataNormalization, IStatisticsResults
+    {
+    }
+
     /// <summary>
     /// COM class wrapper for a table histogram. Every member is an extern InternalCall forwarded to
     /// the COM object, so declaration order and signatures must match the interface vtables.

@@ -10,6 +10,14 @@ using ESRI.ArcGIS.Display;
 
 namespace jalbeVia {
 
+    [ComImport]
+    [Guid("0C22A4C8-DAFD-11D2-9F46-00C04F6BC78E")]
+    [CoClass(typeof(CoverageAnnotationLayerFactoryClass))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface CoverageAnnotationLayerFactory : ILayerFactory, ICoverageAnnotationLayerFactory
+    {
+    }
+
     /// <summary>
     /// The runtime creates this native class by the CLSID in the Guid attribute when `new` is used.
     /// The extern InternalCall members have no managed body: each call is forwarded to the matching
@@ -61,6 +69,14 @@ namespace jalbeVia {
         public extern virtual IEnumBSTR FindAnnotationLayerNames([MarshalAs(UnmanagedType.Interface), In] IFeatureWorkspace pAnnotationWorkspace);
     }
 
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("6E32E2F3-C6DA-4B90-B34C-613953001B62")]
+    [CoClass(typeof(CreateHyperlinkMacroDialogClass))]
+    public interface CreateHyperlinkMacroDialog : ICreateHyperlinkMacroDialog
+    {
+    }
+
     /// <summary>
     /// This dialog class is creatable by its CLSID in the same way as the factory above.
     /// </summary>
@@ -79,12 +95,28 @@ namespace jalbeVia {
 
     [ComImport]
     [Guid("FBECFD5F-D7D7-11D2-9F44-00C04F6BC78E")]
+    [CoClass(typeof(CustomOverlayGridFactoryClass))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface CustomOverlayGridFactory : IMapGridFactory
+    {
+    }
+
+    [ComImport]
+    [Guid("FBECFD5F-D7D7-11D2-9F44-00C04F6BC78E")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class CustomOverlayGridFactoryClass : CustomOverlayGridFactory, IMapGridFactory {
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual IMapGrid Create([MarshalAs(UnmanagedType.Interface), In] IMapFrame MapFrame);
+    }
+
+    [ComImport]
+    [Guid("301A4421-A76C-11D2-AB27-00C04FA334B3")]
+    [CoClass(typeof(DataExclusionPropertyPageClass))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface DataExclusionPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+    {
     }
 
     /// <summary>

@@ -8,6 +8,11 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
+	[TypeLibType(2), Guid("F8AAB776-8B1E-11D3-9F7A-00C04F6BC886"), CoClass(typeof(IdentifyDialogClass)), ComImport]
+	public interface IdentifyDialog : IIdentifyDialog, IIdentifyDialog2, IIdentifyDialogProps
+	{
+	}
+
 	/// <summary>
 	/// Runtime-callable wrapper for a COM coclass: ComImport with ClassInterfaceType.None means no
 	/// .NET class interface is generated, so callers reach members only through the listed COM
@@ -81,6 +86,11 @@ namespace jalbeVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		IMapGrid Create([In][MarshalAs(UnmanagedType.Interface)] IMapFrame MapFrame);
+	}
+
+	[TypeLibType(2), Guid("D7A07C93-F9A1-11D1-ADEC-080009EC732A"), CoClass(typeof(IndexGridFactoryClass)), ComImport]
+	public interface IndexGridFactory : IMapGridFactory
+	{
 	}
 
 	[TypeLibType(2), Guid("D7A07C93-F9A1-11D1-ADEC-080009EC732A"), ComImport, ClassInterface(ClassInterfaceType.None)]

@@ -3,6 +3,14 @@
 namespace jalbeVia
 {
 
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.Guid("E8458D0D-EA9C-11D1-8782-0000F8751720")]
+    [System.Runtime.InteropServices.CoClass(typeof(MapProjectionPropPageClass))]
+    public interface MapProjectionPropPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// ComImport with this Guid makes "new" create the native coclass through COM activation rather
     /// than run managed code. Every member is extern and forwards to the native object, so the Guid
@@ -280,6 +288,14 @@ namespace jalbeVia
         extern void esriFramework.IComPropertyPage.Apply();
 
         extern void esriFramework.IComPropertyPage.Cancel();
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.Guid("E771523A-A7F7-41CE-B33F-EE14D21B1F2D")]
+    [System.Runtime.InteropServices.CoClass(typeof(MapScalePropertyPageClass))]
+    public interface MapScalePropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
     }
 
     /// <summary>

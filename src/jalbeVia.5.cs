@@ -6,6 +6,11 @@ namespace jalbeVia
     using ESRI.ArcGIS.Display;
     using ESRI.ArcGIS.esriSystem;
 
+    [ComImport, Guid("20664808-6891-4F5B-BC95-7EFBB0B043A9"), CoClass(typeof(MaplexAnnoLEPropsConflictPropertyPageClass)), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface MaplexAnnoLEPropsConflictPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for the conflict-resolution settings page. The Guid is the COM
     /// class id that `new` activates, so it must stay unchanged. Every member is extern with no
@@ -214,6 +219,11 @@ namespace jalbeVia
         extern void IComPropertyPage.Apply();
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IComPropertyPage.Cancel();
+    }
+
+    [ComImport, Guid("AFC14898-D832-2A8B-DCF5-3EE2CBA0B781"), CoClass(typeof(MaplexAnnoLEPropsAdvancedPropertyPageClass)), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface MaplexAnnoLEPropsAdvancedPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
+    {
     }
 
     /// <summary>

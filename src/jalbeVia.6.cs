@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
+	[ComImport, Guid("B6021439-7B2E-4CDF-906A-DD0AF5E6C6D8"), CoClass(typeof(MgrsGridPropertyPageClass)), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public interface MgrsGridPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// Wrapper class for the 'jalbeVia.MgrsGridPropertyPageClass' ArcObjects coclass
 	/// </summary>
@@ -230,6 +235,11 @@ namespace jalbeVia
 		extern void esriFramework.IComPropertyPage.Apply();
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void esriFramework.IComPropertyPage.Cancel();
+	}
+
+	[ComImport, Guid("5642D2AB-A3FE-11D2-AE80-080009EC732A"), CoClass(typeof(MixedFontLabelPropertyPageClass)), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public interface MixedFontLabelPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+	{
 	}
 
 	/// <summary>

@@ -1,5 +1,13 @@
 namespace jalbeVia
 {
+	[global::System.Runtime.InteropServices.ComImport()]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[global::System.Runtime.InteropServices.Guid("D2025F16-0502-11D4-9F7C-00C04F6BC709")]
+	[global::System.Runtime.InteropServices.CoClass(typeof(MultiDotDensityPropertyPageClass))]
+	public interface MultiDotDensityPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, IRendererPropertyPage, esriFramework.IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// Managed wrapper for the COM class with this CLSID. Constructing it with new asks COM to
 	/// create that registered class, so the Guid must match the registration exactly or creation
@@ -272,6 +280,14 @@ namespace jalbeVia
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		extern void global::esriFramework.IComPropertyPage.Cancel();
 	}
+	[global::System.Runtime.InteropServices.ComImport()]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[global::System.Runtime.InteropServices.Guid("130D219E-CAC3-11D3-92FB-00600802E603")]
+	[global::System.Runtime.InteropServices.CoClass(typeof(NestedLegendItemPropertyPageClass))]
+	public interface NestedLegendItemPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// Wrapper for a second registered COM class. The Guid is the CLSID used by new, so it must
 	/// stay exactly as registered.

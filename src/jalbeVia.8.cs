@@ -5,6 +5,14 @@ using System.Runtime.InteropServices;
 namespace jalbeVia
 {
 	#region CoClass and Interface Alias
+	[Guid("98DD7041-FEB4-11D3-9F7C-00C04F6BC709")]
+	[CoClass(typeof(StackedChartPropertyPageClass))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComImport]
+	public interface StackedChartPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, jalbeVia.IRendererPropertyPage, esriFramework.IComPropertyPage
+	{
+	}
+
 	/// <summary>
 	/// Managed wrapper for the native stacked-chart renderer property page. Every member is an
 	/// InternalCall extern, so the runtime forwards each call to the COM object and no managed
@@ -240,6 +248,14 @@ namespace jalbeVia
 
 		#endregion
 	}
+	[Guid("BBCFA856-DE33-11D2-B868-00600802E603")]
+	[CoClass(typeof(SymbolBackgroundPropertyPageClass))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComImport]
+	public interface SymbolBackgroundPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage, esriFramework.IComPropertyPage2
+	{
+	}
+
 	/// <summary>
 	/// Managed wrapper for the native symbol-background property page. It offers the same page
 	/// interfaces as the stacked-chart page but not the renderer-page interface, so it has no

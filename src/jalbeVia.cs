@@ -1,6 +1,14 @@
 namespace jalbeVia
 {
     #region AdvancedDrawingDialogClass Class
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.GuidAttribute("DF63951D-0156-4849-B308-653CF4192ABF")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(AdvancedDrawingDialogClass))]
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    public interface AdvancedDrawingDialog : global::jalbeVia.IAdvancedDrawingDialog
+    {
+    }
+
     /// <summary>
     /// This is a COM coclass wrapper. Creating it with new activates the registered class under
     /// this GUID, and its methods are implemented by the runtime callable wrapper, not in managed
@@ -26,6 +34,14 @@ namespace jalbeVia
     #endregion
     
     #region AVObjectClass Class
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.GuidAttribute("049EADD2-DD95-11D3-9FD4-00C04F6BC78E")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(AVObjectClass))]
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    public interface AVObject : global::jalbeVia.IAVObject
+    {
+    }
+
     /// <summary>
     /// This wraps a single object read from an older project file, along with its named properties.
     /// </summary>
@@ -55,6 +71,14 @@ namespace jalbeVia
     #endregion
     
     #region AVObjectConverterClass Class
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.GuidAttribute("049EADD4-DD95-11D3-9FD4-00C04F6BC78E")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(AVObjectConverterClass))]
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    public interface AVObjectConverter : global::jalbeVia.IAVObjectConverter
+    {
+    }
+
     /// <summary>
     /// This reads an older project file and turns its objects into current map, layout, symbol and
     /// geometry objects.
@@ -154,6 +178,14 @@ namespace jalbeVia
     #endregion
     
     #region AnnoClassScaleRangeDialogClass Class
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.GuidAttribute("E9612330-C5E4-40D8-82F0-3479AD382717")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(AnnoClassScaleRangeDialogClass))]
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    public interface AnnoClassScaleRangeDialog : global::jalbeVia.ILabelScaleRangeDialog
+    {
+    }
+
     /// <summary>
     /// This coclass shows the label scale-range dialog for an annotation class.
     /// </summary>

@@ -1,5 +1,10 @@
 namespace jalbeVia
 {
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("2C73BCC0-D23D-43B4-A081-CD0F17A0FE58"), System.Runtime.InteropServices.CoClass(typeof(AnnoPlacementPropertyPluginPageClass)), System.Runtime.InteropServices.TypeLibType((short)2)]
+    public interface AnnoPlacementPropertyPluginPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for the placement page's COM class. Creating it with new
     /// instantiates the native object registered under this CLSID, so the GUID must match exactly.

@@ -4,6 +4,14 @@ using System.Runtime.InteropServices;
 namespace jalbeVia
 {
 
+    [ComImport]
+    [Guid("12A28A19-8D8B-4EDF-9010-CF9D77B94E5D")]
+    [CoClass(typeof(AreaSeriesPropertiesClass))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface AreaSeriesProperties : ISeriesProperties, IAreaSeriesProperties, IDataSortSeriesProperties, ESRI.ArcGIS.Carto.IFeatureLayerSelectionEvents, ESRI.ArcGIS.Carto.ISelectionEvents, ESRI.ArcGIS.Carto.IDefinitionExpressionEvents
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for a COM coclass; every member is implemented by the COM object
     /// behind the Guid, so this class holds no state of its own and must not be given managed
@@ -78,6 +86,14 @@ namespace jalbeVia
         public virtual extern void DefinitionExpressionChanged([In][MarshalAs(UnmanagedType.IUnknown)] object pSource);
     }
 
+    [ComImport]
+    [Guid("94463E3F-696E-4D47-93B0-CE05B3C05909")]
+    [CoClass(typeof(BarSeriesPropertiesClass))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public interface BarSeriesProperties : ISeriesProperties, IBarSeriesProperties, IDataSortSeriesProperties, ESRI.ArcGIS.Carto.IFeatureLayerSelectionEvents, ESRI.ArcGIS.Carto.ISelectionEvents, ESRI.ArcGIS.Carto.IDefinitionExpressionEvents
+    {
+    }
+
     /// <summary>
     /// Same member layout as the area series wrapper with a different coclass Guid; keep the two in
     /// step when changing a signature, since each entry must match the COM vtable order of its
@@ -127,6 +143,14 @@ namespace jalbeVia
         public virtual extern void DefinitionExpressionChanged([In][MarshalAs(UnmanagedType.IUnknown)] object pSource);
     }
 
+    [Guid("EE23A18A-DE16-11D2-B868-00600802E603")]
+    [CoClass(typeof(BackgroundSelectorClass))]
+    [TypeLibType((short)2)]
+    [ComImport]
+    public interface BackgroundSelector : esriFramework.IStyleSelector, ESRI.ArcGIS.SystemUI.IComPropertySheetEvents
+    {
+    }
+
     /// <summary>
     /// TypeLibType 2 marks the coclass as creatable, so new BackgroundSelectorClass() creates the
     /// COM object through its Guid.
@@ -156,6 +180,14 @@ namespace jalbeVia
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void OnApply();
+    }
+
+    [TypeLibType((short)2)]
+    [ComImport]
+    [Guid("98DD703F-FEB4-11D3-9F7C-00C04F6BC709")]
+    [CoClass(typeof(BarChartPropertyPageClass))]
+    public interface BarChartPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, IRendererPropertyPage, esriFramework.IComPropertyPage
+    {
     }
 
     /// <summary>
@@ -416,6 +448,14 @@ namespace jalbeVia
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         extern void esriFramework.IComPropertyPage.Cancel();
+    }
+
+    [Guid("98DD7044-FEB4-11D3-9F7C-00C04F6BC709")]
+    [CoClass(typeof(BarSizeDialogClass))]
+    [TypeLibType((short)2)]
+    [ComImport]
+    public interface BarSizeDialog : IRendererUIDialog2
+    {
     }
 
     /// <summary>

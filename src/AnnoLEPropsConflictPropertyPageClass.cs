@@ -51,7 +51,7 @@ namespace jalbeVia
         public virtual extern void Move([In] ref ESRI.ArcGIS.Display.tagRECT pRect);
         /// <summary>
         /// The result is declared void, so a successful "not dirty" HRESULT is indistinguishable
-        /// from "dirty". Read get_IsPageDirty when a bool is needed.
+        /// from "dirty". Read the IsPageDirty property when a bool is needed.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void IsPageDirty();
@@ -66,8 +66,14 @@ namespace jalbeVia
         public virtual extern void Help([In][MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
         /// <summary>
         /// The argument is marshalled as a VARIANT, so pass an array of objects, not an ISet. The
         /// ISet overload is declared further down.
@@ -92,24 +98,42 @@ namespace jalbeVia
         /// <summary>
         /// Strings cross as BSTRs, and a null string reaches the page as a null BSTR.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Title([In][MarshalAs(UnmanagedType.BStr)] string Title);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Priority([In] int Priority);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Width();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Height();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_PageSite([In][MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_IsPageDirty();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_HelpContextID([In] int controlID);
         /// <summary>
@@ -144,7 +168,7 @@ namespace jalbeVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool QueryCancel();
         /// <summary>
-        /// This explicit property mirrors set_Title/get_Title above for callers holding an
+        /// This explicit property mirrors the Title property above for callers holding an
         /// IComPropertyPage reference.
         /// </summary>
         extern string esriFramework.IComPropertyPage.Title

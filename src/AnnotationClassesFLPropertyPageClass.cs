@@ -61,9 +61,16 @@ namespace jalbeVia
     public virtual extern void Help([In, MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     public virtual extern void TranslateAccelerator([In] ref tagMSG pMsg);
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [SpecialName]
-    public virtual extern int get_Priority();
+    public virtual extern int Priority
+    {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [SpecialName]
+      get;
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [SpecialName]
+      [param: In]
+      set;
+    }
     /// <summary>
     /// Receives a variant that carries an array of objects, unlike the ISet overload of Applies
     /// further down. Both overloads are bound to separate interfaces, so changing one does not
@@ -84,36 +91,53 @@ namespace jalbeVia
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     public virtual extern void Cancel();
     /// <summary>
-    /// Property accessors are declared here as plain get_/set_ methods marked SpecialName. Their
+    /// Properties are declared here with accessors marked SpecialName. Their
     /// order and signatures must follow the interface's vtable, so they must not be reordered or
     /// merged.
     /// </summary>
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [SpecialName]
-    public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
-    [SpecialName]
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string get_Title();
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [SpecialName]
-    public virtual extern void set_Priority([In] int Priority);
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [SpecialName]
-    public virtual extern int get_Width();
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [SpecialName]
-    public virtual extern int get_Height();
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [SpecialName]
-    public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] IComPropertyPageSite p0);
-    [SpecialName]
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    public virtual extern bool get_IsPageDirty();
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [SpecialName]
-    [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string get_HelpFile();
+    public virtual extern string Title
+    {
+      [SpecialName]
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      get;
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [SpecialName]
+      [param: In, MarshalAs(UnmanagedType.BStr)]
+      set;
+    }
+    public virtual extern int Width
+    {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [SpecialName]
+      get;
+    }
+    public virtual extern int Height
+    {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [SpecialName]
+      get;
+    }
+    public virtual extern IComPropertyPageSite PageSite
+    {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [SpecialName]
+      [param: In, MarshalAs(UnmanagedType.Interface)]
+      set;
+    }
+    extern bool IComPropertyPage2.IsPageDirty
+    {
+      [SpecialName]
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      get;
+    }
+    public virtual extern string HelpFile
+    {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [SpecialName]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      get;
+    }
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [SpecialName]
     public virtual extern int get_HelpContextID([In] int controlID);

@@ -55,9 +55,16 @@ namespace jalbeVia
     public virtual extern void Help([In, MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     public virtual extern void TranslateAccelerator([In] ref tagMSG pMsg);
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [SpecialName]
-    public virtual extern int get_Priority();
+    public virtual extern int Priority
+    {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [SpecialName]
+      get;
+      [SpecialName]
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [param: In]
+      set;
+    }
     /// <summary>
     /// The variant-array form of Applies, used through IPropertyPageContext. The ISet overload
     /// further down is a separate slot on the newer page interfaces.
@@ -80,32 +87,49 @@ namespace jalbeVia
     /// Accessors written as SpecialName methods must keep the interface's vtable order, because
     /// each position maps to a native slot.
     /// </summary>
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [SpecialName]
-    public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
-    [return: MarshalAs(UnmanagedType.BStr)]
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [SpecialName]
-    public virtual extern string get_Title();
-    [SpecialName]
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    public virtual extern void set_Priority([In] int Priority);
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [SpecialName]
-    public virtual extern int get_Width();
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [SpecialName]
-    public virtual extern int get_Height();
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [SpecialName]
-    public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] IComPropertyPageSite p0);
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [SpecialName]
-    public virtual extern bool get_IsPageDirty();
-    [return: MarshalAs(UnmanagedType.BStr)]
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [SpecialName]
-    public virtual extern string get_HelpFile();
+    public virtual extern string Title
+    {
+      [return: MarshalAs(UnmanagedType.BStr)]
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [SpecialName]
+      get;
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [SpecialName]
+      [param: In, MarshalAs(UnmanagedType.BStr)]
+      set;
+    }
+    public virtual extern int Width
+    {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [SpecialName]
+      get;
+    }
+    public virtual extern int Height
+    {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [SpecialName]
+      get;
+    }
+    public virtual extern IComPropertyPageSite PageSite
+    {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [SpecialName]
+      [param: In, MarshalAs(UnmanagedType.Interface)]
+      set;
+    }
+    extern bool IComPropertyPage2.IsPageDirty
+    {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [SpecialName]
+      get;
+    }
+    public virtual extern string HelpFile
+    {
+      [return: MarshalAs(UnmanagedType.BStr)]
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      [SpecialName]
+      get;
+    }
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [SpecialName]
     public virtual extern int get_HelpContextID([In] int controlID);

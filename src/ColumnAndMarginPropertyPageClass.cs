@@ -47,7 +47,7 @@ namespace jalbeVia
         public virtual extern void Move([In] ref ESRI.ArcGIS.Display.tagRECT pRect);
         /// <summary>
         /// Declared void, so any dirty status can only come back as a COM HRESULT, not as a return
-        /// value; get_IsPageDirty returns it as a bool.
+        /// value; the IsPageDirty property returns it as a bool.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void IsPageDirty();
@@ -57,8 +57,14 @@ namespace jalbeVia
         public virtual extern void Help([In, MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
         /// <summary>
         /// This overload takes a VARIANT array of objects; the ISet overload below belongs to
         /// IComPropertyPage.
@@ -77,24 +83,42 @@ namespace jalbeVia
         public virtual extern int GetHelpId([In] int controlID);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Cancel();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Priority([In] int Priority);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Width();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Height();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_IsPageDirty();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        extern bool esriFramework.IComPropertyPage.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_HelpContextID([In] int controlID);
         /// <summary>
@@ -126,8 +150,8 @@ namespace jalbeVia
         public virtual extern bool QueryCancel();
 
         /// <summary>
-        /// IComPropertyPage2 exposes as properties the same accessors declared above as get_/set_
-        /// methods for IComPropertyPage; both routes reach the same native object.
+        /// IComPropertyPage2 exposes as properties the same accessors declared above as public
+        /// properties for IComPropertyPage; both routes reach the same native object.
         /// </summary>
         extern string esriFramework.IComPropertyPage2.Title
         {

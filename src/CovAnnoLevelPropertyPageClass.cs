@@ -66,8 +66,14 @@ public class CovAnnoLevelPropertyPageClass : CovAnnoLevelPropertyPage, IProperty
   [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void TranslateAccelerator([In]ref esriFramework.tagMSG pMsg);
   
-  [MethodImpl(MethodImplOptions.InternalCall)]
-  public virtual extern int get_Priority();
+  public virtual extern int Priority
+  {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    get;
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [param: In]
+    set;
+  }
   
   /// <summary>
   /// VARIANT overload for IPropertyPageContext. It is separate from the ISet overload used by the
@@ -96,31 +102,47 @@ public class CovAnnoLevelPropertyPageClass : CovAnnoLevelPropertyPage, IProperty
   #endregion
   #region Other Operation overrides
   
-  [MethodImpl(MethodImplOptions.InternalCall)]
-  public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)]string Title);
+  public virtual extern string Title
+  {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    get;
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [param: In, MarshalAs(UnmanagedType.BStr)]
+    set;
+  }
   
-  [MethodImpl(MethodImplOptions.InternalCall)]
-  [return: MarshalAs(UnmanagedType.BStr)]
-  public virtual extern string get_Title();
+  public virtual extern int Width
+  {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    get;
+  }
   
-  [MethodImpl(MethodImplOptions.InternalCall)]
-  public virtual extern void set_Priority([In]int Priority);
+  public virtual extern int Height
+  {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    get;
+  }
   
-  [MethodImpl(MethodImplOptions.InternalCall)]
-  public virtual extern int get_Width();
+  public virtual extern IComPropertyPageSite PageSite
+  {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [param: In, MarshalAs(UnmanagedType.Interface)]
+    set;
+  }
   
-  [MethodImpl(MethodImplOptions.InternalCall)]
-  public virtual extern int get_Height();
+  extern bool IComPropertyPage2.IsPageDirty
+  {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    get;
+  }
   
-  [MethodImpl(MethodImplOptions.InternalCall)]
-  public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)]IComPropertyPageSite p0);
-  
-  [MethodImpl(MethodImplOptions.InternalCall)]
-  public virtual extern bool get_IsPageDirty();
-  
-  [MethodImpl(MethodImplOptions.InternalCall)]
-  [return: MarshalAs(UnmanagedType.BStr)]
-  public virtual extern string get_HelpFile();
+  public virtual extern string HelpFile
+  {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    get;
+  }
   
   [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern int get_HelpContextID([In]int controlID);

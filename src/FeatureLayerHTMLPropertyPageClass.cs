@@ -45,7 +45,7 @@ namespace jalbeVia
         public virtual extern void Move([In] ref ESRI.ArcGIS.Display.tagRECT pRect);
         /// <summary>
         /// Returns void because the native result is a success code: the dirty state comes back as
-        /// an HRESULT, and a nonsuccess value surfaces as an exception. Use get_IsPageDirty for a
+        /// an HRESULT, and a nonsuccess value surfaces as an exception. Use the IsPageDirty property for a
         /// plain bool.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -56,8 +56,14 @@ namespace jalbeVia
         public virtual extern void Help([In, MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
         /// <summary>
         /// This overload takes a VARIANT, unlike the ISet overload below. Both share the name
         /// Applies, so the argument's static type decides which native method runs.
@@ -74,22 +80,40 @@ namespace jalbeVia
         public virtual extern int GetHelpId([In] int controlID);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Cancel();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
-        [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Priority([In] int Priority);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Width();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Height();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_IsPageDirty();
-        [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_HelpContextID([In] int controlID);
         /// <summary>

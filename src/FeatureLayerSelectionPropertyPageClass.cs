@@ -44,7 +44,7 @@ namespace jalbeVia
         public virtual extern void Move([In] ref ESRI.ArcGIS.Display.tagRECT pRect);
         /// <summary>
         /// Dirty state is reported by HRESULT, so a failure comes back as an exception, not a
-        /// return value. get_IsPageDirty gives a bool.
+        /// return value. The IsPageDirty property gives a bool.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void IsPageDirty();
@@ -54,8 +54,14 @@ namespace jalbeVia
         public virtual extern void Help([In, MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
         /// <summary>
         /// VARIANT overload of Applies. The ISet overload below shares the name, so the argument's
         /// static type chooses the native method.
@@ -72,22 +78,40 @@ namespace jalbeVia
         public virtual extern int GetHelpId([In] int controlID);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Cancel();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
-        [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Priority([In] int Priority);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Width();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Height();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_IsPageDirty();
-        [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_HelpContextID([In] int controlID);
         /// <summary>

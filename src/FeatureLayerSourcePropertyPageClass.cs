@@ -61,7 +61,7 @@ namespace jalbeVia
 		public virtual extern void Move([In] ref ESRI.ArcGIS.Display.tagRECT pRect);
 		
 		/// <summary>
-		/// Returns nothing here. The dirty state as a bool comes from get_IsPageDirty.
+		/// Returns nothing here. The dirty state as a bool comes from the IsPageDirty property.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void IsPageDirty();
@@ -76,12 +76,19 @@ namespace jalbeVia
 		public virtual extern void TranslateAccelerator([In] ref tagMSG pMsg);
 		
 		/// <summary>
-		/// SpecialName get_/set_ methods are the accessors behind the Priority, Title, Width,
+		/// SpecialName accessors stand behind the Priority, Title, Width,
 		/// Height, PageSite, IsPageDirty, HelpFile and HelpContextID properties.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern int get_Priority();
+		public virtual extern int Priority
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[param: In]
+			set;
+		}
 		
 		/// <summary>
 		/// This overload takes the objects as one variant. The overload taking an ISet serves the
@@ -107,42 +114,57 @@ namespace jalbeVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Cancel();
 		
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern void set_Title([In][MarshalAs(UnmanagedType.BStr)] string Title);
+		public virtual extern string Title
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
 		
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_Title();
+		public virtual extern int Width
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+		}
 		
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern void set_Priority([In] int Priority);
-		
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern int get_Width();
-		
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern int get_Height();
+		public virtual extern int Height
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+		}
 		
 		/// <summary>
 		/// The page site can only be set here. There is no getter.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern void set_PageSite([In][MarshalAs(UnmanagedType.Interface)] IComPropertyPageSite p0);
+		public virtual extern IComPropertyPageSite PageSite
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[param: In, MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
 		
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern bool get_IsPageDirty();
+		extern bool IComPropertyPage2.IsPageDirty
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+		}
 		
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_HelpFile();
+		public virtual extern string HelpFile
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]

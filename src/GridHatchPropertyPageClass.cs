@@ -45,8 +45,14 @@ namespace jalbeVia
         public virtual extern void Help([In, MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool Applies([In, MarshalAs(UnmanagedType.Struct)] object unkArray);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -61,28 +67,46 @@ namespace jalbeVia
         public virtual extern int GetHelpId([In] int controlID);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Cancel();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern string get_Title();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void set_Priority([In] int Priority);
+        public virtual extern string Title
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
         /// <summary>
         /// Width and Height are read-only. The page reports them, and the host sizes its container
         /// from these values.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern int get_Width();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern int get_Height();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern bool get_IsPageDirty();
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern string get_HelpFile();
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+        public virtual extern string HelpFile
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int get_HelpContextID([In] int controlID);
         /// <summary>
@@ -128,7 +152,7 @@ namespace jalbeVia
         public virtual extern bool QueryCancel();
         /// <summary>
         /// These explicit IComPropertyPage members map the interface's properties onto the same
-        /// native slots that the public get_/set_ methods above also expose.
+        /// native slots that the public properties above also expose.
         /// </summary>
         extern string esriFramework.IComPropertyPage.Title
         {

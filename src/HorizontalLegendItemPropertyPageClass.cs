@@ -53,7 +53,7 @@ namespace jalbeVia
 
 		/// <summary>
 		/// The dirty state is signalled through the HRESULT; interop raises failure codes as
-		/// exceptions. get_IsPageDirty returns it as a bool.
+		/// exceptions. The IsPageDirty property returns it as a bool.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void IsPageDirty();
@@ -71,34 +71,56 @@ namespace jalbeVia
 		/// These SpecialName methods are public forms of the IComPropertyPage property accessors.
 		/// They bind to the same COM slots as the explicit properties below.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
-		public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
+		public virtual extern string Title
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_Title();
+		public virtual extern int Priority
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
+			[param: In]
+			set;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
-		public virtual extern void set_Priority([In] int Priority);
+		public virtual extern int Width
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
+			get;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
-		public virtual extern int get_Priority();
+		public virtual extern int Height
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
+			get;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
-		public virtual extern int get_Width();
+		public virtual extern esriFramework.IComPropertyPageSite PageSite
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
+			[param: In, MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
-		public virtual extern int get_Height();
+		extern bool esriFramework.IComPropertyPage2.IsPageDirty
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
+			get;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
-		public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
-		public virtual extern bool get_IsPageDirty();
-
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_HelpFile();
+		public virtual extern string HelpFile
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
 		public virtual extern int get_HelpContextID([In] int controlID);

@@ -67,7 +67,7 @@ namespace jalbeVia
         /// <summary>
         /// This overload returns nothing because the native method reports dirtiness through its
         /// HRESULT; a clean page may surface as a non-zero success code rather than an exception,
-        /// so callers wanting a boolean should read get_IsPageDirty instead.
+        /// so callers wanting a boolean should read the IsPageDirty property instead.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void IsPageDirty();
@@ -82,13 +82,20 @@ namespace jalbeVia
         public virtual extern void TranslateAccelerator([In] ref ESriFramework.tagMSG pMsg);
 
         /// <summary>
-        /// SpecialName marks these get_/set_ methods as property accessors on the COM side;
+        /// SpecialName marks these property accessors on the COM side;
         /// renaming them or dropping the attribute changes how the runtime binds them to the vtable
         /// slot.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [param: In]
+            set;
+        }
 
         /// <summary>
         /// The argument is marshalled as a VARIANT, so the array must be something COM can wrap in
@@ -114,39 +121,54 @@ namespace jalbeVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Cancel();
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
+        public virtual extern string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_Priority([In] int Priority);
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern int get_Width();
+        public virtual extern ESriFramework.IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern int get_Height();
+        extern bool ESriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] ESriFramework.IComPropertyPageSite p0);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern bool get_IsPageDirty();
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
@@ -200,7 +222,7 @@ namespace jalbeVia
         public virtual extern bool QueryCancel();
 
         /// <summary>
-        /// The explicit properties below repeat the public get_/set_ methods for callers that hold
+        /// The explicit properties below repeat the public properties for callers that hold
         /// an IComPropertyPage reference; both routes reach the same native object.
         /// </summary>
         extern string ESriFramework.IComPropertyPage.Title
@@ -349,7 +371,7 @@ namespace jalbeVia
         public virtual extern void Move([In] ref tagRECT pRect);
 
         /// <summary>
-        /// The result arrives only as an HRESULT; read get_IsPageDirty for a boolean answer.
+        /// The result arrives only as an HRESULT; read the IsPageDirty property for a boolean answer.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void IsPageDirty();
@@ -363,9 +385,16 @@ namespace jalbeVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In] ref ESriFramework.tagMSG pMsg);
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [param: In]
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool Applies([In, MarshalAs(UnmanagedType.Struct)] object unkArray);
@@ -387,39 +416,54 @@ namespace jalbeVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Cancel();
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
+        public virtual extern string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_Priority([In] int Priority);
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern int get_Width();
+        public virtual extern ESriFramework.IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern int get_Height();
+        extern bool ESriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] ESriFramework.IComPropertyPageSite p0);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern bool get_IsPageDirty();
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]

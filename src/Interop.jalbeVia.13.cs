@@ -44,8 +44,14 @@ namespace jalbeVia
         /// </summary>
         new void Help([In, MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
         new void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
-        [SpecialName]
-        new int get_Priority();
+        new int Priority
+        {
+            [SpecialName]
+            get;
+            [DispId(0x60020002), SpecialName, TypeLibFunc((short)0x50)]
+            [param: In]
+            set;
+        }
         /// <summary>
         /// This overload takes a VARIANT holding the candidate objects. The overload taking an ISet
         /// is a separate vtable slot, and the two are not interchangeable.
@@ -58,28 +64,43 @@ namespace jalbeVia
         new string GetHelpFile([In] int controlID);
         new int GetHelpId([In] int controlID);
         new void Cancel();
-        [SpecialName]
-        void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
         /// <summary>
         /// The DispIds come in pairs because a getter and setter of one COM property share an id.
         /// They matter only for late-bound calls, but they must match the type library.
         /// </summary>
-        [DispId(0x60020001), SpecialName, TypeLibFunc((short)0x50)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        new string get_Title();
-        [DispId(0x60020002), SpecialName, TypeLibFunc((short)0x50)]
-        new void set_Priority([In] int Priority);
-        [SpecialName, DispId(0x60020004), TypeLibFunc((short)0x50)]
-        int get_Width();
-        [SpecialName, TypeLibFunc((short)0x50), DispId(0x60020006)]
-        int get_Height();
-        [DispId(0x60020008), SpecialName, TypeLibFunc((short)0x50)]
-        void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
+        new string Title
+        {
+            [DispId(0x60020001), SpecialName, TypeLibFunc((short)0x50)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [SpecialName]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        new int Width
+        {
+            [SpecialName, DispId(0x60020004), TypeLibFunc((short)0x50)]
+            get;
+        }
+        new int Height
+        {
+            [SpecialName, TypeLibFunc((short)0x50), DispId(0x60020006)]
+            get;
+        }
+        new esriFramework.IComPropertyPageSite PageSite
+        {
+            [DispId(0x60020008), SpecialName, TypeLibFunc((short)0x50)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
         [SpecialName, TypeLibFunc((short)0x50), DispId(0x6002000a)]
         new bool get_IsPageDirty();
-        [SpecialName, DispId(0x6002000c), TypeLibFunc((short)0x50)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        new string get_HelpFile();
+        new string HelpFile
+        {
+            [SpecialName, DispId(0x6002000c), TypeLibFunc((short)0x50)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         [TypeLibFunc((short)0x50), SpecialName, DispId(0x6002000e)]
         new int get_HelpContextID([In] int controlID);
         /// <summary>
@@ -117,8 +138,14 @@ namespace jalbeVia
         new void Apply();
         new void Help([In, MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
         new void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
-        [SpecialName]
-        new int get_Priority();
+        new int Priority
+        {
+            [SpecialName]
+            get;
+            [SpecialName, TypeLibFunc((short)0x50), DispId(0x60020002)]
+            [param: In]
+            set;
+        }
         new bool Applies([In, MarshalAs(UnmanagedType.Struct)] object unkArray);
         [return: MarshalAs(UnmanagedType.Struct)]
         new object CreateCompatibleObject([In, MarshalAs(UnmanagedType.Struct)] object kind);
@@ -127,24 +154,39 @@ namespace jalbeVia
         new string GetHelpFile([In] int controlID);
         new int GetHelpId([In] int controlID);
         new void Cancel();
-        [SpecialName]
-        void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
-        [DispId(0x60020001), TypeLibFunc((short)0x50), SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        new string get_Title();
-        [SpecialName, TypeLibFunc((short)0x50), DispId(0x60020002)]
-        new void set_Priority([In] int Priority);
-        [SpecialName, TypeLibFunc((short)0x50), DispId(0x60020004)]
-        int get_Width();
-        [TypeLibFunc((short)0x50), SpecialName, DispId(0x60020006)]
-        int get_Height();
-        [TypeLibFunc((short)0x50), DispId(0x60020008), SpecialName]
-        void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
+        new string Title
+        {
+            [DispId(0x60020001), TypeLibFunc((short)0x50), SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [SpecialName]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        new int Width
+        {
+            [SpecialName, TypeLibFunc((short)0x50), DispId(0x60020004)]
+            get;
+        }
+        new int Height
+        {
+            [TypeLibFunc((short)0x50), SpecialName, DispId(0x60020006)]
+            get;
+        }
+        new esriFramework.IComPropertyPageSite PageSite
+        {
+            [TypeLibFunc((short)0x50), DispId(0x60020008), SpecialName]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
         [DispId(0x6002000a), TypeLibFunc((short)0x50), SpecialName]
         new bool get_IsPageDirty();
-        [DispId(0x6002000c), TypeLibFunc((short)0x50), SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        new string get_HelpFile();
+        new string HelpFile
+        {
+            [DispId(0x6002000c), TypeLibFunc((short)0x50), SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         [SpecialName, DispId(0x6002000e), TypeLibFunc((short)0x50)]
         new int get_HelpContextID([In] int controlID);
         [return: ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")]
@@ -189,8 +231,14 @@ namespace jalbeVia
         public virtual extern void Help([In, MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [param: In]
+            set;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool Applies([In, MarshalAs(UnmanagedType.Struct)] object unkArray);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -205,24 +253,44 @@ namespace jalbeVia
         public virtual extern int GetHelpId([In] int controlID);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Cancel();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_Priority([In] int Priority);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Width();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Height();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
+        public virtual extern string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+        }
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+        }
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern bool get_IsPageDirty();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+        }
+        public virtual extern string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern int get_HelpContextID([In] int controlID);
         [return: ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")]
@@ -251,7 +319,7 @@ namespace jalbeVia
         public virtual extern bool QueryCancel();
         /// <summary>
         /// The IComPropertyPage properties are implemented explicitly, so through a class reference
-        /// they are reached only as the get_ and set_ methods above. Through an IComPropertyPage
+        /// they are reached only as the public properties above. Through an IComPropertyPage
         /// reference they appear as normal properties.
         /// </summary>
         extern string esriFramework.IComPropertyPage.Title { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
@@ -319,8 +387,14 @@ namespace jalbeVia
         public virtual extern void Help([In, MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [param: In]
+            set;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool Applies([In, MarshalAs(UnmanagedType.Struct)] object unkArray);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -335,24 +409,44 @@ namespace jalbeVia
         public virtual extern int GetHelpId([In] int controlID);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Cancel();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_Priority([In] int Priority);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Width();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Height();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
+        public virtual extern string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+        }
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+        }
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern bool get_IsPageDirty();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+        }
+        public virtual extern string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern int get_HelpContextID([In] int controlID);
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -60,11 +60,17 @@ namespace jalbeVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In] ref tagMSG pMsg);
         /// <summary>
-        /// The SpecialName get_/set_ methods are the public faces of the property accessors, and
+        /// The public properties with SpecialName accessors are the public faces of the accessors, and
         /// they share vtable slots with the explicit properties below.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [param: In]
+            set;
+        }
         /// <summary>
         /// The IPropertyPageContext form takes a variant array of objects, unlike the ISet
         /// overloads of the same name further down.
@@ -80,24 +86,42 @@ namespace jalbeVia
         public virtual extern void Cancel();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPageSite([In, MarshalAs(UnmanagedType.Interface)] IPropertyPageSite pPageSite);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_Priority([In] int Priority);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Width();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Height();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] IComPropertyPageSite p0);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern bool get_IsPageDirty();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+        }
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+        }
+        public virtual extern IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        extern bool IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+        }
+        public virtual extern string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern int get_HelpContextID([In] int controlID);
         /// <summary>

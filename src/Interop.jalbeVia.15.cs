@@ -66,8 +66,14 @@ namespace jalbeVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern int get_Priority();
+		public virtual extern int Priority
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
 
 		/// <summary>
 		/// This overload receives a variant, so the array is passed as a COM variant struct and not
@@ -93,31 +99,47 @@ namespace jalbeVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Cancel();
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
+		public virtual extern string Title
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_Title();
+		public virtual extern int Width
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void set_Priority([In] int Priority);
+		public virtual extern int Height
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern int get_Width();
+		public virtual extern esriFramework.IComPropertyPageSite PageSite
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern int get_Height();
+		extern bool esriFramework.IComPropertyPage2.IsPageDirty
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool get_IsPageDirty();
-
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_HelpFile();
+		public virtual extern string HelpFile
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int get_HelpContextID([In] int controlID);
@@ -277,8 +299,14 @@ namespace jalbeVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern int get_Priority();
+		public virtual extern int Priority
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool Applies([In][MarshalAs(UnmanagedType.Struct)] object unkArray);
@@ -300,31 +328,47 @@ namespace jalbeVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Cancel();
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
+		public virtual extern string Title
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_Title();
+		public virtual extern int Width
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void set_Priority([In] int Priority);
+		public virtual extern int Height
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern int get_Width();
+		public virtual extern esriFramework.IComPropertyPageSite PageSite
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern int get_Height();
+		extern bool esriFramework.IComPropertyPage2.IsPageDirty
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool get_IsPageDirty();
-
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_HelpFile();
+		public virtual extern string HelpFile
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int get_HelpContextID([In] int controlID);

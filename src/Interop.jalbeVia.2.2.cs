@@ -66,8 +66,14 @@ namespace jalbeVia
         /// The SpecialName accessors share their slots with the explicit IComPropertyPage
         /// properties below.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [param: In]
+            set;
+        }
         /// <summary>
         /// This variant-array overload belongs to IPropertyPageContext. The ISet overload of the
         /// same name belongs to the ArcObjects page interfaces.
@@ -83,24 +89,42 @@ namespace jalbeVia
         public virtual extern void Cancel();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPageSite([In, MarshalAs(UnmanagedType.Interface)] IPropertyPageSite pPageSite);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_Priority([In] int Priority);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Width();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Height();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] IComPropertyPageSite p0);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern bool get_IsPageDirty();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+        }
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+        }
+        public virtual extern IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        extern bool IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+        }
+        public virtual extern string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern int get_HelpContextID([In] int controlID);
         /// <summary>

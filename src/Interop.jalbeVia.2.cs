@@ -98,29 +98,53 @@ namespace jalbeVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void esriFramework.IPropertyPageContext.Cancel();
         /// <summary>
-        /// SpecialName marks the get_ and set_ methods as property accessors kept as methods, so
+        /// SpecialName marks the property accessors below, so
         /// COM property calls line up with them.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Priority();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_Priority([In] int Priority);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Width();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Height();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern bool get_IsPageDirty();
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [param: In]
+            set;
+        }
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+        }
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+        }
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            get;
+        }
+        public virtual extern string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern int get_HelpContextID([In] int controlID);
         /// <summary>

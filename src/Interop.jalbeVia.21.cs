@@ -102,7 +102,7 @@ namespace jalbeVia
 
     /// <summary>
     /// The void return discards the HRESULT, so callers cannot tell a dirty page from a clean one
-    /// this way; get_IsPageDirty at 137 returns the flag as a bool.
+    /// this way; the IsPageDirty property returns the flag as a bool.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void IsPageDirty();
@@ -140,34 +140,56 @@ namespace jalbeVia
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Cancel();
 
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string get_Title();
+    public virtual extern string Title
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: MarshalAs(UnmanagedType.BStr), In]
+        set;
+    }
 
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void set_Title([MarshalAs(UnmanagedType.BStr), In] string Title);
+    public virtual extern int Priority
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        set;
+    }
 
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern int get_Priority();
+    public virtual extern int Width
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        get;
+    }
 
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void set_Priority([In] int Priority);
+    public virtual extern int Height
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        get;
+    }
 
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern int get_Width();
+    public virtual extern esriFramework.IComPropertyPageSite PageSite
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: MarshalAs(UnmanagedType.Interface), In]
+        set;
+    }
 
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern int get_Height();
+    extern bool esriFramework.IComPropertyPage2.IsPageDirty
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        get;
+    }
 
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void set_PageSite([MarshalAs(UnmanagedType.Interface), In] esriFramework.IComPropertyPageSite p0);
-
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern bool get_IsPageDirty();
-
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string get_HelpFile();
+    public virtual extern string HelpFile
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+    }
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern int get_HelpContextID([In] int controlID);
@@ -215,7 +237,7 @@ namespace jalbeVia
 
     #region "esriFramework.IComPropertyPage Implementation"
     /// <summary>
-    /// IComPropertyPage members are all explicit because the public get_/set_ methods above already
+    /// IComPropertyPage members are all explicit because the public properties above already
     /// serve IComPropertyPage2 under the same names; each one here needs its own InternalCall
     /// binding.
     /// </summary>

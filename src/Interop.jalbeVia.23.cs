@@ -45,8 +45,14 @@ namespace jalbeVia
         public virtual extern void Help([In(), MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In()] ref tagMSG pMsg);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool Applies([In(), MarshalAs(UnmanagedType.Struct)] object unkArray);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -61,24 +67,42 @@ namespace jalbeVia
         public virtual extern int GetHelpId([In()] int controlID);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Cancel();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Title([In(), MarshalAs(UnmanagedType.BStr)] string Title);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Priority([In()] int Priority);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Width();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Height();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_PageSite([In(), MarshalAs(UnmanagedType.Interface)] IComPropertyPageSite p0);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_IsPageDirty();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In(), MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In(), MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        extern bool IComPropertyPage.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_HelpContextID([In()] int controlID);
         [MethodImpl(MethodImplOptions.InternalCall)]

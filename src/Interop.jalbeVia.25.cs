@@ -71,7 +71,7 @@ namespace jalbeVia
 
 		/// <summary>
 		/// In this OLE-style form the dirty state comes back as an HRESULT rather than a return
-		/// value, so the method returns void; the bool form is get_IsPageDirty.
+		/// value, so the method returns void; the bool form is the IsPageDirty property.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void IsPageDirty();
@@ -94,62 +94,82 @@ namespace jalbeVia
 		public virtual extern void TranslateAccelerator([System.Runtime.InteropServices.In] ref esriFramework.tagMSG pMsg);
 
 		/// <summary>
-		/// SpecialName makes these accessor-style methods read as property accessors for COM
+		/// SpecialName marks these property accessors for COM
 		/// interop. Title is marshaled as a BSTR in both directions.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern void set_Title([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] 
-			string Title);
-
-		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern string get_Title();
+		public virtual extern string Title
+		{
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			get;
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			[param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+			set;
+		}
 
 		/// <summary>
 		/// Priority is taken to order pages when several apply to the same objects; its meaning is
 		/// defined by the native host.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern void set_Priority([System.Runtime.InteropServices.In] int Priority);
+		public virtual extern int Priority
+		{
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			get;
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			[param: System.Runtime.InteropServices.In]
+			set;
+		}
 
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern int get_Priority();
+		public virtual extern int Width
+		{
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			get;
+		}
 
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern int get_Width();
-
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern int get_Height();
+		public virtual extern int Height
+		{
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			get;
+		}
 
 		/// <summary>
 		/// Site setter for the IComPropertyPage contract, kept separate from the IPropertyPageSite
 		/// passed to SetPageSite.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern void set_PageSite([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] 
-			esriFramework.IComPropertyPageSite p0);
+		public virtual extern esriFramework.IComPropertyPageSite PageSite
+		{
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			[param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			set;
+		}
 
 		/// <summary>
 		/// Bool form of the dirty query, used by the IComPropertyPage contract.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern bool get_IsPageDirty();
+		extern bool esriFramework.IComPropertyPage2.IsPageDirty
+		{
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			get;
+		}
 
-		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern string get_HelpFile();
+		public virtual extern string HelpFile
+		{
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			get;
+		}
 
 		/// <summary>
-		/// Maps a control ID on the page to a help topic ID in the file returned by get_HelpFile.
+		/// Maps a control ID on the page to a help topic ID in the file returned by HelpFile.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.CompilerServices.SpecialNameAttribute()]
@@ -423,7 +443,7 @@ namespace jalbeVia
 		public virtual extern void Move([System.Runtime.InteropServices.In] ref ESRI.ArcGIS.Display.tagRECT pRect);
 
 		/// <summary>
-		/// Dirty state comes back as an HRESULT in this OLE-style form; use get_IsPageDirty for a
+		/// Dirty state comes back as an HRESULT in this OLE-style form; use the IsPageDirty property for a
 		/// bool.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -439,45 +459,65 @@ namespace jalbeVia
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void TranslateAccelerator([System.Runtime.InteropServices.In] ref esriFramework.tagMSG pMsg);
 
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern void set_Title([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] 
-			string Title);
+		public virtual extern string Title
+		{
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			get;
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			[param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+			set;
+		}
 
-		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern string get_Title();
+		public virtual extern int Priority
+		{
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			get;
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			[param: System.Runtime.InteropServices.In]
+			set;
+		}
 
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern void set_Priority([System.Runtime.InteropServices.In] int Priority);
+		public virtual extern int Width
+		{
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			get;
+		}
 
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern int get_Priority();
+		public virtual extern int Height
+		{
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			get;
+		}
 
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern int get_Width();
+		public virtual extern esriFramework.IComPropertyPageSite PageSite
+		{
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			[param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			set;
+		}
 
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern int get_Height();
+		extern bool esriFramework.IComPropertyPage2.IsPageDirty
+		{
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			get;
+		}
 
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern void set_PageSite([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] 
-			esriFramework.IComPropertyPageSite p0);
-
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern bool get_IsPageDirty();
-
-		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern string get_HelpFile();
+		public virtual extern string HelpFile
+		{
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.CompilerServices.SpecialNameAttribute()]
+			get;
+		}
 
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.CompilerServices.SpecialNameAttribute()]

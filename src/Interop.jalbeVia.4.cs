@@ -51,29 +51,53 @@ namespace jalbeVia
         public virtual extern void Help([In, MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern string get_Title();
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Priority([In] int Priority);
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Priority();
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Width();
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Height();
+        public virtual extern string Title
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        public virtual extern int Priority
+        {
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+        public virtual extern int Width
+        {
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern int Height
+        {
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         /// <summary>
         /// The page site can only be set; there is no getter.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_IsPageDirty();
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern string get_HelpFile();
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern string HelpFile
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_HelpContextID([In] int controlID);
         /// <summary>
@@ -111,7 +135,7 @@ namespace jalbeVia
         public virtual extern bool QueryCancel();
 
         /// <summary>
-        /// Explicit, because the public get_Priority already covers IComPropertyPage2. Reading
+        /// Explicit, because the public Priority already covers IComPropertyPage2. Reading
         /// Priority through an IPropertyPageContext reference lands here.
         /// </summary>
         extern int esriFramework.IPropertyPageContext.Priority
@@ -151,7 +175,7 @@ namespace jalbeVia
 
         /// <summary>
         /// Property form of the IComPropertyPage members. It maps to the same native slots as the
-        /// public get_ and set_ methods above, so both routes reach the same state.
+        /// public properties above, so both routes reach the same state.
         /// </summary>
         extern string esriFramework.IComPropertyPage.Title
         {
@@ -186,7 +210,7 @@ namespace jalbeVia
         }
 
         /// <summary>
-        /// Write-only, matching the public set_PageSite.
+        /// Write-only, matching the public PageSite.
         /// </summary>
         extern esriFramework.IComPropertyPageSite esriFramework.IComPropertyPage.PageSite
         {
@@ -282,11 +306,17 @@ namespace jalbeVia
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
         /// <summary>
-        /// Here the public get_Priority is placed among the context-interface members, yet it still
+        /// Here the public Priority is placed among the context-interface members, yet it still
         /// serves every interface whose Priority getter is not implemented explicitly.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool Applies([In, MarshalAs(UnmanagedType.Struct)] object unkArray);
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -306,24 +336,42 @@ namespace jalbeVia
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Cancel();
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern string get_Title();
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Priority([In] int Priority);
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Width();
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Height();
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_IsPageDirty();
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string Title
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        public virtual extern int Width
+        {
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern int Height
+        {
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern string HelpFile
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_HelpContextID([In] int controlID);
         /// <summary>
@@ -358,7 +406,7 @@ namespace jalbeVia
 
         /// <summary>
         /// Interface-property views of the same native title, priority, size, site, dirty flag and
-        /// help file that the public get_ and set_ methods expose.
+        /// help file that the public properties expose.
         /// </summary>
         extern string esriFramework.IComPropertyPage.Title
         {

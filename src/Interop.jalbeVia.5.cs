@@ -58,7 +58,7 @@ namespace jalbeVia
         
         /// <summary>
         /// This IPropertyPage member returns void, so its status is not visible here; read
-        /// get_IsPageDirty through IComPropertyPage when a bool answer is needed.
+        /// the IsPageDirty property through IComPropertyPage when a bool answer is needed.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void IsPageDirty();
@@ -73,46 +73,68 @@ namespace jalbeVia
         public virtual extern void TranslateAccelerator([System.Runtime.InteropServices.InAttribute()] ref esriFramework.tagMSG pMsg);
         
         /// <summary>
-        /// SpecialName marks these get_ and set_ pairs as property accessors, so changing their
+        /// SpecialName marks these property accessors, so changing their
         /// names or signatures breaks how the interface properties bind to them.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void set_Title([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Title);
+        public virtual extern string Title
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.SpecialNameAttribute()]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.SpecialNameAttribute()]
+            [param: System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        public virtual extern string get_Title();
+        public virtual extern int Priority
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.SpecialNameAttribute()]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.SpecialNameAttribute()]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void set_Priority([System.Runtime.InteropServices.InAttribute()] int Priority);
+        public virtual extern int Width
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.SpecialNameAttribute()]
+            get;
+        }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern int get_Priority();
+        public virtual extern int Height
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.SpecialNameAttribute()]
+            get;
+        }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern int get_Width();
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.SpecialNameAttribute()]
+            [param: System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern int get_Height();
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.SpecialNameAttribute()]
+            get;
+        }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void set_PageSite([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-        
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern bool get_IsPageDirty();
-        
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string HelpFile
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.SpecialNameAttribute()]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
         
         /// <summary>
         /// The help context is looked up per control id, so a caller asks once for each control
@@ -166,7 +188,7 @@ namespace jalbeVia
 
         /// <summary>
         /// Explicit read-only property; the settable Priority lives on IComPropertyPage, so setting
-        /// a priority needs that interface or set_Priority.
+        /// a priority needs that interface or the public Priority.
         /// </summary>
         extern int esriFramework.IPropertyPageContext.Priority
         {
@@ -209,7 +231,7 @@ namespace jalbeVia
 
         /// <summary>
         /// Explicit properties below map IComPropertyPage onto the same COM object as the public
-        /// get_ and set_ methods above; reach them through an IComPropertyPage reference.
+        /// public properties above; reach them through an IComPropertyPage reference.
         /// </summary>
         extern string esriFramework.IComPropertyPage.Title
         {

@@ -215,18 +215,36 @@ namespace jalbeVia
         /// Count, Minimum, Maximum, Sum, Mean and StandardDeviation are IStatisticsResults
         /// read-only accessors for the data already supplied.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Count();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern double get_Minimum();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern double get_Maximum();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern double get_Sum();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern double get_Mean();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern double get_StandardDeviation();
+        public virtual extern int Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern double Minimum
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern double Maximum
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern double Sum
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern double Mean
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual extern double StandardDeviation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 }
 

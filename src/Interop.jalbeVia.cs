@@ -50,7 +50,7 @@ namespace jalbeVia
         public virtual extern void Move([System.Runtime.InteropServices.In] ref ESRI.ArcGIS.Display.tagRECT pRect);
         /// <summary>
         /// This is declared void, so the S_OK or S_FALSE answer of the OLE call is not visible
-        /// here. Read get_IsPageDirty for a usable dirty flag.
+        /// here. Read the IsPageDirty property for a usable dirty flag.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void IsPageDirty();
@@ -64,9 +64,16 @@ namespace jalbeVia
         /// SpecialName accessors are exposed as plain methods because several interfaces declare
         /// the same property. Each interface gets its own slot.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.SpecialName]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.SpecialName]
+            [param: System.Runtime.InteropServices.In]
+            set;
+        }
         /// <summary>
         /// unkArray crosses as a VARIANT, so the argument must be a type COM can wrap in one, such
         /// as an object array.
@@ -97,38 +104,55 @@ namespace jalbeVia
         /// <summary>
         /// The title is passed as a BSTR. A null string marshals as a null BSTR.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern void set_Title([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Title);
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern string get_Title();
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern void set_Priority([System.Runtime.InteropServices.In] int Priority);
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern int get_Width();
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern int get_Height();
+        public virtual extern string Title
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.SpecialName]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.SpecialName]
+            [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        public virtual extern int Width
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.SpecialName]
+            get;
+        }
+        public virtual extern int Height
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.SpecialName]
+            get;
+        }
         /// <summary>
         /// p0 is the newer page site type. It is distinct from the IPropertyPageSite handed to
         /// SetPageSite, and the two belong to different interface families.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern void set_PageSite([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.SpecialName]
+            [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
         /// <summary>
         /// This getter returns the dirty state as bool and is the one to use for checking unsaved
         /// edits.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern bool get_IsPageDirty();
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern string get_HelpFile();
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.SpecialName]
+            get;
+        }
+        public virtual extern string HelpFile
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.SpecialName]
+            get;
+        }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
         public virtual extern int get_HelpContextID([System.Runtime.InteropServices.In] int controlID);

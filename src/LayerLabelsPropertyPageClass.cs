@@ -54,7 +54,7 @@ namespace jalbeVia {
         
         /// <summary>
         /// The void return here means the dirty state comes back as the COM result rather than as a
-        /// value; get_IsPageDirty gives it as a bool.
+        /// value; the IsPageDirty property gives it as a bool.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void IsPageDirty();
@@ -68,8 +68,14 @@ namespace jalbeVia {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In()] ref esriFramework.tagMSG pMsg);
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
         
         /// <summary>
         /// Takes the candidate objects packed in a VARIANT, unlike the Applies overload that takes
@@ -95,31 +101,47 @@ namespace jalbeVia {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Cancel();
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Title([In()] [MarshalAs(UnmanagedType.BStr)] string Title);
+        public virtual extern string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In(), MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Priority([In()] int Priority);
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Width();
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In(), MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Height();
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_PageSite([In()] [MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-        
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_IsPageDirty();
-        
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_HelpContextID([In()] int controlID);
@@ -169,7 +191,7 @@ namespace jalbeVia {
         
         /// <summary>
         /// IComPropertyPage members are all explicit; the same values are reachable publicly
-        /// through the get_/set_ methods declared above for the other interfaces.
+        /// through the properties declared above for the other interfaces.
         /// </summary>
         extern string esriFramework.IComPropertyPage.Title {
             [MethodImpl(MethodImplOptions.InternalCall)]

@@ -47,7 +47,7 @@ namespace jalbeVia {
         public virtual extern void Move([In()] ref ESRI.ArcGIS.Display.tagRECT pRect);
         
         /// <summary>
-        /// Dirty state comes back through the COM result, not a return value; use get_IsPageDirty
+        /// Dirty state comes back through the COM result, not a return value; use the IsPageDirty property
         /// for a bool.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -62,34 +62,56 @@ namespace jalbeVia {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In()] ref esriFramework.tagMSG pMsg);
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Title([In()] [MarshalAs(UnmanagedType.BStr)] string Title);
+        public virtual extern string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In(), MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Priority([In()] int Priority);
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Priority();
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Width();
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In(), MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Height();
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_PageSite([In()] [MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-        
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_IsPageDirty();
-        
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_HelpContextID([In()] int controlID);
@@ -139,7 +161,7 @@ namespace jalbeVia {
         
         /// <summary>
         /// Read-only for IPropertyPageContext; the settable Priority is on IComPropertyPage and
-        /// through set_Priority.
+        /// through the public Priority.
         /// </summary>
         extern int esriFramework.IPropertyPageContext.Priority {
             [MethodImpl(MethodImplOptions.InternalCall)]

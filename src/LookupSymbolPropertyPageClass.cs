@@ -54,7 +54,7 @@ namespace jalbeVia {
     public virtual extern void Move([In] ref ESRI.ArcGIS.Display.tagRECT pRect);
     /// <summary>
     /// The void return means the dirty state comes back only as an HRESULT. Without PreserveSig,
-    /// failure codes become exceptions and success codes are dropped. Use get_IsPageDirty when a
+    /// failure codes become exceptions and success codes are dropped. Use the IsPageDirty property when a
     /// bool is needed.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
@@ -70,41 +70,63 @@ namespace jalbeVia {
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
     /// <summary>
-    /// The SpecialName get_/set_ pairs are the public accessor methods behind IComPropertyPage's
+    /// The public properties with SpecialName accessors stand behind IComPropertyPage's
     /// Title, Priority, Width, Height, PageSite, IsPageDirty and HelpFile. The explicit property
     /// blocks further down bind those interface slots.
     /// </summary>
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    public virtual extern void set_Title(
-      [In, MarshalAs(UnmanagedType.BStr)] string Title);
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string get_Title();
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    public virtual extern void set_Priority([In] int Priority);
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    public virtual extern int get_Priority();
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    public virtual extern int get_Width();
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    public virtual extern int get_Height();
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    public virtual extern void set_PageSite(
-      [In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    public virtual extern bool get_IsPageDirty();
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string get_HelpFile();
+    public virtual extern string Title
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      [param: In, MarshalAs(UnmanagedType.BStr)]
+      set;
+    }
+    public virtual extern int Priority
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      [param: In]
+      set;
+    }
+    public virtual extern int Width
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      get;
+    }
+    public virtual extern int Height
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      get;
+    }
+    public virtual extern esriFramework.IComPropertyPageSite PageSite
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      [param: In, MarshalAs(UnmanagedType.Interface)]
+      set;
+    }
+    extern bool esriFramework.IComPropertyPage2.IsPageDirty
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      get;
+    }
+    public virtual extern string HelpFile
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      get;
+    }
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
     public virtual extern int get_HelpContextID([In] int controlID);

@@ -51,7 +51,7 @@ namespace jalbeVia {
     public virtual extern void Move([In] ref ESRI.ArcGIS.Display.tagRECT pRect);
     /// <summary>
     /// Result is carried only by the HRESULT. Failures throw, and a non-failure "not dirty" code
-    /// cannot be seen here. get_IsPageDirty returns a bool.
+    /// cannot be seen here. The IsPageDirty property returns a bool.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void IsPageDirty();
@@ -66,9 +66,16 @@ namespace jalbeVia {
     /// This one public accessor serves both IPropertyPageContext.Priority and the IComPropertyPage
     /// getter, because this class declares no separate explicit read-only slot.
     /// </summary>
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    public virtual extern int get_Priority();
+    public virtual extern int Priority
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      [param: In]
+      set;
+    }
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern bool Applies(
       [In, MarshalAs(UnmanagedType.Struct)] object unkArray);
@@ -89,34 +96,49 @@ namespace jalbeVia {
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Cancel();
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    public virtual extern void set_Title(
-      [In, MarshalAs(UnmanagedType.BStr)] string Title);
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string get_Title();
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    public virtual extern void set_Priority([In] int Priority);
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    public virtual extern int get_Width();
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    public virtual extern int get_Height();
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    public virtual extern void set_PageSite(
-      [In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    public virtual extern bool get_IsPageDirty();
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string get_HelpFile();
+    public virtual extern string Title
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      [param: In, MarshalAs(UnmanagedType.BStr)]
+      set;
+    }
+    public virtual extern int Width
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      get;
+    }
+    public virtual extern int Height
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      get;
+    }
+    public virtual extern esriFramework.IComPropertyPageSite PageSite
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      [param: In, MarshalAs(UnmanagedType.Interface)]
+      set;
+    }
+    extern bool esriFramework.IComPropertyPage2.IsPageDirty
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      get;
+    }
+    public virtual extern string HelpFile
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      get;
+    }
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
     public virtual extern int get_HelpContextID([In] int controlID);

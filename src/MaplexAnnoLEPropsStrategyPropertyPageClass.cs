@@ -80,9 +80,16 @@ namespace jalbeVia
 		/// <summary>
 		/// Property accessor kept as a plain method; SpecialName marks it as a getter for interop.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public extern virtual int get_Priority();
+		public extern virtual int Priority
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[param: In]
+			set;
+		}
 
 		/// <summary>
 		/// IPropertyPageContext form, which takes the candidate objects as a VARIANT rather than an
@@ -108,39 +115,54 @@ namespace jalbeVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual void Cancel();
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public extern virtual void set_Title([In][MarshalAs(UnmanagedType.BStr)] string Title);
+		public extern virtual string Title
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public extern virtual string get_Title();
+		public extern virtual int Width
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public extern virtual void set_Priority([In] int Priority);
+		public extern virtual int Height
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public extern virtual int get_Width();
+		public extern virtual IComPropertyPageSite PageSite
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[param: In, MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public extern virtual int get_Height();
+		extern bool IComPropertyPage2.IsPageDirty
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public extern virtual void set_PageSite([In][MarshalAs(UnmanagedType.Interface)] IComPropertyPageSite p0);
-
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public extern virtual bool get_IsPageDirty();
-
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public extern virtual string get_HelpFile();
+		public extern virtual string HelpFile
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
@@ -234,7 +256,7 @@ namespace jalbeVia
 		}
 
 		/// <summary>
-		/// Write-only, matching the set_PageSite accessor; there is no getter to read the site
+		/// Write-only, matching the public PageSite; there is no getter to read the site
 		/// back.
 		/// </summary>
 		extern IComPropertyPageSite IComPropertyPage.PageSite

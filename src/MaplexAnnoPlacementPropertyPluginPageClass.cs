@@ -70,9 +70,16 @@ namespace jalbeVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual void TranslateAccelerator([In] ref tagMSG pMsg);
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public extern virtual int get_Priority();
+		public extern virtual int Priority
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[param: In]
+			set;
+		}
 
 		/// <summary>
 		/// VARIANT overload for IPropertyPageContext; the ISet overload below serves the component
@@ -98,39 +105,54 @@ namespace jalbeVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual void Cancel();
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public extern virtual void set_Title([In][MarshalAs(UnmanagedType.BStr)] string Title);
+		public extern virtual string Title
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public extern virtual string get_Title();
+		public extern virtual int Width
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public extern virtual void set_Priority([In] int Priority);
+		public extern virtual int Height
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public extern virtual int get_Width();
+		public extern virtual IComPropertyPageSite PageSite
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[param: In, MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public extern virtual int get_Height();
+		extern bool IComPropertyPage2.IsPageDirty
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public extern virtual void set_PageSite([In][MarshalAs(UnmanagedType.Interface)] IComPropertyPageSite p0);
-
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public extern virtual bool get_IsPageDirty();
-
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public extern virtual string get_HelpFile();
+		public extern virtual string HelpFile
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]

@@ -79,9 +79,16 @@ namespace jalbeVia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void TranslateAccelerator([In] ref tagMSG pMsg);
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            [param: In]
+            set;
+        }
 
         /// <summary>
         /// unkArray is marshaled as a VARIANT, so the caller passes an array of objects rather than
@@ -111,39 +118,54 @@ namespace jalbeVia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Cancel();
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern void set_Title([In][MarshalAs(UnmanagedType.BStr)] string Title);
+        public virtual extern string Title
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
 
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern string get_Title();
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern void set_Priority([In] int Priority);
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern int get_Width();
+        public virtual extern IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern int get_Height();
+        extern bool IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern void set_PageSite([In][MarshalAs(UnmanagedType.Interface)] IComPropertyPageSite p0);
-
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern bool get_IsPageDirty();
-
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern string get_HelpFile();
+        public virtual extern string HelpFile
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [SpecialName]
@@ -200,7 +222,7 @@ namespace jalbeVia
         public virtual extern bool QueryCancel();
 
         /// <summary>
-        /// Property forms of the public get_/set_ accessors, bound to the IComPropertyPage slots.
+        /// Explicit forms of the public properties, bound to the IComPropertyPage slots.
         /// Callers that hold the interface see ordinary properties.
         /// </summary>
         extern string esriFramework.IComPropertyPage.Title

@@ -61,7 +61,7 @@ namespace jalbeVia
 
         /// <summary>
         /// Void because the HRESULT is mapped to exceptions, so S_FALSE (not dirty) cannot be seen
-        /// through this overload. Use get_IsPageDirty for a boolean answer.
+        /// through this overload. Use the IsPageDirty property for a boolean answer.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void IsPageDirty();
@@ -75,9 +75,16 @@ namespace jalbeVia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void TranslateAccelerator([In] ref tagMSG pMsg);
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern int get_Priority();
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            [param: In]
+            set;
+        }
 
         /// <summary>
         /// VARIANT overload for IPropertyPageContext, where the caller passes an array of objects.
@@ -102,39 +109,54 @@ namespace jalbeVia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Cancel();
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern void set_Title([In][MarshalAs(UnmanagedType.BStr)] string Title);
+        public virtual extern string Title
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
 
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern string get_Title();
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern void set_Priority([In] int Priority);
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern int get_Width();
+        public virtual extern IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern int get_Height();
+        extern bool IComPropertyPage.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern void set_PageSite([In][MarshalAs(UnmanagedType.Interface)] IComPropertyPageSite p0);
-
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern bool get_IsPageDirty();
-
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [SpecialName]
-        public virtual extern string get_HelpFile();
+        public virtual extern string HelpFile
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [SpecialName]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [SpecialName]
@@ -182,7 +204,7 @@ namespace jalbeVia
 
         /// <summary>
         /// The IComPropertyPage2 properties map to the same native operations as the public
-        /// get_/set_ methods, through this interface's own slots.
+        /// properties, through this interface's own slots.
         /// </summary>
         extern string esriFramework.IComPropertyPage2.Title
         {

@@ -56,7 +56,7 @@ namespace jalbeVia
         public virtual extern void Move([In] ref ESRI.ArcGIS.Display.tagRECT pRect);
 
         /// <summary>
-        /// Declared void here, so the dirty state comes back only as an HRESULT; get_IsPageDirty
+        /// Declared void here, so the dirty state comes back only as an HRESULT; the IsPageDirty property
         /// returns it as a bool.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -71,46 +71,68 @@ namespace jalbeVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
+        public virtual extern string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [param: In]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern int get_Priority();
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_Priority([In] int Priority);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern int get_Width();
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern int get_Height();
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+        }
 
         /// <summary>
         /// The page site is write-only; the page reports changes to the framework through it.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern bool get_IsPageDirty();
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]

@@ -50,7 +50,7 @@ namespace jalbeVia
         public virtual extern void Move([In] ref ESRI.ArcGIS.Display.tagRECT pRect);
 
         /// <summary>
-        /// The void return carries the dirty state only in the HRESULT; use get_IsPageDirty for a
+        /// The void return carries the dirty state only in the HRESULT; use the IsPageDirty property for a
         /// bool.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -68,46 +68,68 @@ namespace jalbeVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
+        public virtual extern string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
+        public virtual extern int Priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [param: In]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern int get_Priority();
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_Priority([In] int Priority);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern int get_Width();
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern int get_Height();
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+        }
 
         /// <summary>
         /// Must be set before activation so the page has a site to notify of changes.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern bool get_IsPageDirty();
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]

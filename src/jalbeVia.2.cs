@@ -33,14 +33,20 @@ namespace jalbeVia {
         /// The SpecialName get_ method is the accessor of a COM property. The native string comes
         /// back as a BSTR and is copied into a managed string.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public extern virtual string get_PublicName();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public extern virtual string get_LayerCategory();
+        public extern virtual string PublicName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        public extern virtual string LayerCategory
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual IEnumLayer LoadLayers();
@@ -162,35 +168,59 @@ namespace jalbeVia {
         public extern virtual void Help([MarshalAs(UnmanagedType.LPWStr), In] string pszHelpDir);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void TranslateAccelerator([In] ref esriFramework.tagMSG pMsg);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public extern virtual void set_Title([MarshalAs(UnmanagedType.BStr), In] string Title);
-        [SpecialName]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public extern virtual string get_Title();
-        [SpecialName]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public extern virtual void set_Priority([In] int Priority);
-        [SpecialName]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public extern virtual int get_Priority();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public extern virtual int get_Width();
-        [SpecialName]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public extern virtual int get_Height();
-        [SpecialName]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public extern virtual void set_PageSite([MarshalAs(UnmanagedType.Interface), In] esriFramework.IComPropertyPageSite p0);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public extern virtual bool get_IsPageDirty();
-        [SpecialName]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public extern virtual string get_HelpFile();
+        public extern virtual string Title
+        {
+            [SpecialName]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [param: MarshalAs(UnmanagedType.BStr), In]
+            set;
+        }
+        public extern virtual int Priority
+        {
+            [SpecialName]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [SpecialName]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+        public extern virtual int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+        }
+        public extern virtual int Height
+        {
+            [SpecialName]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        public extern virtual esriFramework.IComPropertyPageSite PageSite
+        {
+            [SpecialName]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface), In]
+            set;
+        }
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            get;
+        }
+        public extern virtual string HelpFile
+        {
+            [SpecialName]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual int get_HelpContextID([In] int controlID);
@@ -261,8 +291,8 @@ namespace jalbeVia {
         extern void esriFramework.IPropertyPageContext.Cancel();
         /// <summary>
         /// The IComPropertyPage properties below are declared again explicitly, so a caller holding
-        /// that interface gets property syntax. The public get_/set_ methods above expose the same
-        /// members as plain methods.
+        /// that interface gets its property syntax. The public properties above expose the same
+        /// members on the class.
         /// </summary>
         extern string esriFramework.IComPropertyPage.Title {
             [MethodImpl(MethodImplOptions.InternalCall)]

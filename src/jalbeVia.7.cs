@@ -55,7 +55,7 @@ namespace jalbeVia
         public virtual extern void Move([global::System.Runtime.InteropServices.In] ref global::ESRI.ArcGIS.Display.tagRECT pRect);
         /// <summary>
         /// Returns nothing, so this form gives no dirty state back to managed callers.
-        /// get_IsPageDirty below returns it as a bool.
+        /// The IsPageDirty property below returns it as a bool.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void IsPageDirty();
@@ -74,42 +74,66 @@ namespace jalbeVia
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([global::System.Runtime.InteropServices.In] ref global::esriFramework.tagMSG pMsg);
         /// <summary>
-        /// SpecialName marks get_ and set_ methods as property accessors rather than ordinary
-        /// methods. Keep the exact prefix and name on each one so it still maps to the matching COM
+        /// SpecialName marks the property accessors rather than ordinary
+        /// methods. Keep the exact name on each one so it still maps to the matching COM
         /// property.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual extern void set_Title([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr), global::System.Runtime.InteropServices.In] string Title);
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
-        public virtual extern string get_Title();
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual extern void set_Priority([global::System.Runtime.InteropServices.In] int Priority);
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual extern int get_Priority();
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual extern int get_Width();
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual extern int get_Height();
+        public virtual extern string Title
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr), global::System.Runtime.InteropServices.In]
+            set;
+        }
+        public virtual extern int Priority
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            [param: global::System.Runtime.InteropServices.In]
+            set;
+        }
+        public virtual extern int Width
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            get;
+        }
+        public virtual extern int Height
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            get;
+        }
         /// <summary>
         /// The site is only ever set here, never read back through this wrapper.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual extern void set_PageSite([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface), global::System.Runtime.InteropServices.In] global::esriFramework.IComPropertyPageSite p0);
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual extern bool get_IsPageDirty();
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface), global::System.Runtime.InteropServices.In]
+            set;
+        }
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            get;
+        }
+        public virtual extern string HelpFile
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
         /// <summary>
         /// Takes the control ID and returns the help context for that control.
         /// </summary>
@@ -324,7 +348,7 @@ namespace jalbeVia
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Move([global::System.Runtime.InteropServices.In] ref global::ESRI.ArcGIS.Display.tagRECT pRect);
         /// <summary>
-        /// No dirty result comes back from this form. Use get_IsPageDirty to read it as a bool.
+        /// No dirty result comes back from this form. Use the IsPageDirty property to read it as a bool.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void IsPageDirty();
@@ -337,35 +361,59 @@ namespace jalbeVia
         public virtual extern void Help([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr), global::System.Runtime.InteropServices.In] string pszHelpDir);
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([global::System.Runtime.InteropServices.In] ref global::esriFramework.tagMSG pMsg);
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual extern void set_Title([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr), global::System.Runtime.InteropServices.In] string Title);
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
-        public virtual extern string get_Title();
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual extern void set_Priority([global::System.Runtime.InteropServices.In] int Priority);
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual extern int get_Priority();
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual extern int get_Width();
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual extern int get_Height();
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual extern void set_PageSite([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface), global::System.Runtime.InteropServices.In] global::esriFramework.IComPropertyPageSite p0);
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual extern bool get_IsPageDirty();
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialName]
-        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        public virtual extern string Title
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr), global::System.Runtime.InteropServices.In]
+            set;
+        }
+        public virtual extern int Priority
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            [param: global::System.Runtime.InteropServices.In]
+            set;
+        }
+        public virtual extern int Width
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            get;
+        }
+        public virtual extern int Height
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            get;
+        }
+        public virtual extern esriFramework.IComPropertyPageSite PageSite
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface), global::System.Runtime.InteropServices.In]
+            set;
+        }
+        extern bool esriFramework.IComPropertyPage2.IsPageDirty
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            get;
+        }
+        public virtual extern string HelpFile
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.SpecialName]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.CompilerServices.SpecialName]
         public virtual extern int get_HelpContextID([global::System.Runtime.InteropServices.In] int controlID);

@@ -52,7 +52,7 @@ namespace jalbeVia
 		/// <summary>
 		/// This member returns nothing even though a dirty state is a yes-or-no answer; the native
 		/// result is reported through the HRESULT, so a not-dirty answer can surface as a success
-		/// code rather than a value. Use get_IsPageDirty for a bool.
+		/// code rather than a value. Use the IsPageDirty property for a bool.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void IsPageDirty();
@@ -66,39 +66,63 @@ namespace jalbeVia
 		/// The SpecialName accessors mirror the Title, Priority and similar properties so languages
 		/// that cannot use the interface properties can still call them directly.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern void set_Title([In] [MarshalAs(UnmanagedType.BStr)] string Title);
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_Title();
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern void set_Priority([In] int Priority);
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern int get_Priority();
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern int get_Width();
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern int get_Height();
+		public virtual extern string Title
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+		public virtual extern int Priority
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[param: In]
+			set;
+		}
+		public virtual extern int Width
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+		}
+		public virtual extern int Height
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+		}
 		/// <summary>
 		/// PageSite is write-only; the host sets the site so the page can report changes, and there
 		/// is no getter to read it back.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern void set_PageSite([In] [MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern bool get_IsPageDirty();
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_HelpFile();
+		public virtual extern esriFramework.IComPropertyPageSite PageSite
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[param: In, MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
+		extern bool esriFramework.IComPropertyPage2.IsPageDirty
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+		}
+		public virtual extern string HelpFile
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
 		/// <summary>
 		/// Takes a control ID and returns the help context for that control within the page's help
 		/// file.
@@ -294,9 +318,16 @@ namespace jalbeVia
 		/// On this class the page-context priority getter is public and shares its name with the
 		/// IComPropertyPage getter, so both interfaces read through one method.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern int get_Priority();
+		public virtual extern int Priority
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[param: In]
+			set;
+		}
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool Applies([In] [MarshalAs(UnmanagedType.Struct)] object unkArray);
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -311,32 +342,49 @@ namespace jalbeVia
 		public virtual extern int GetHelpId([In] int controlID);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Cancel();
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern void set_Title([In] [MarshalAs(UnmanagedType.BStr)] string Title);
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_Title();
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern void set_Priority([In] int Priority);
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern int get_Width();
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern int get_Height();
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern void set_PageSite([In] [MarshalAs(UnmanagedType.Interface)] esriFramework.IComPropertyPageSite p0);
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		public virtual extern bool get_IsPageDirty();
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[SpecialName]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_HelpFile();
+		public virtual extern string Title
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+		public virtual extern int Width
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+		}
+		public virtual extern int Height
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+		}
+		public virtual extern esriFramework.IComPropertyPageSite PageSite
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[param: In, MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
+		extern bool esriFramework.IComPropertyPage.IsPageDirty
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			get;
+		}
+		public virtual extern string HelpFile
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[SpecialName]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		public virtual extern int get_HelpContextID([In] int controlID);

@@ -219,5 +219,14 @@ namespace jalbeVia
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void OnRedoEditOperation();
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IDataGraphTEvents_DataGraphTChangedEventHandler DataGraphTChanged;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IDataGraphTEvents_DataGraphTDataSourceEventReceivedEventHandler DataGraphTDataSourceEventReceived;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IDataGraphTEvents_DataGraphTLoadingStatusEventHandler DataGraphTLoadingStatus;
     }
 }

@@ -160,6 +160,12 @@ namespace jalbeVia
         public virtual extern void OnUndoEditOperation();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void OnRedoEditOperation();
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IDataGraphTEvents_DataGraphTChangedEventHandler DataGraphTChanged;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IDataGraphTEvents_DataGraphTDataSourceEventReceivedEventHandler DataGraphTDataSourceEventReceived;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IDataGraphTEvents_DataGraphTLoadingStatusEventHandler DataGraphTLoadingStatus;
     }
 
     [ComImport()]

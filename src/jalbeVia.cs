@@ -301,162 +301,165 @@ namespace jalbeVia
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
-        public void add_DataGraphTChanged(global::jalbeVia.IDataGraphTEvents_DataGraphTChangedEventHandler value) {
-            // Every add and remove locks on the provider instance. This keeps the connection
-            // point, the list and the cookies consistent when handlers are attached from several
-            // threads.
-            System.Threading.Monitor.Enter(this);
-            try {
-                // The connection point is looked up lazily on the first add. After the last remove
-                // has cleared it, the next add finds it again.
-                if ((m_ConnectionPoint == null)) {
-                    this.Init();
+        public event global::jalbeVia.IDataGraphTEvents_DataGraphTChangedEventHandler DataGraphTChanged {
+            add {
+                // Every add and remove locks on the provider instance. This keeps the connection
+                // point, the list and the cookies consistent when handlers are attached from several
+                // threads.
+                System.Threading.Monitor.Enter(this);
+                try {
+                    // The connection point is looked up lazily on the first add. After the last remove
+                    // has cleared it, the next add finds it again.
+                    if ((m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    global::jalbeVia.IDataGraphTEvents_SinkHelper pSinkHelper = new global::jalbeVia.IDataGraphTEvents_SinkHelper();
+                    int pdwCookie = 0;
+                    // Advise passes the new sink to the source, and the cookie that comes back is the
+                    // only handle Unadvise accepts. It is stored on the sink so the matching remove
+                    // can find it.
+                    m_ConnectionPoint.Advise(pSinkHelper, out pdwCookie);
+                    pSinkHelper.m_dwCookie = pdwCookie;
+                    // The delegate is set only after Advise returns. A call that arrives before that
+                    // sees a null delegate and returns without doing anything.
+                    pSinkHelper.m_DataGraphTChangedDelegate = value;
+                    m_aEventSinkHelpers.Add(pSinkHelper);
                 }
-                global::jalbeVia.IDataGraphTEvents_SinkHelper pSinkHelper = new global::jalbeVia.IDataGraphTEvents_SinkHelper();
-                int pdwCookie = 0;
-                // Advise passes the new sink to the source, and the cookie that comes back is the
-                // only handle Unadvise accepts. It is stored on the sink so the matching remove
-                // can find it.
-                m_ConnectionPoint.Advise(pSinkHelper, out pdwCookie);
-                pSinkHelper.m_dwCookie = pdwCookie;
-                // The delegate is set only after Advise returns. A call that arrives before that
-                // sees a null delegate and returns without doing anything.
-                pSinkHelper.m_DataGraphTChangedDelegate = value;
-                m_aEventSinkHelpers.Add(pSinkHelper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        public void remove_DataGraphTChanged(global::jalbeVia.IDataGraphTEvents_DataGraphTChangedEventHandler value) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_aEventSinkHelpers != null)) {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        global::jalbeVia.IDataGraphTEvents_SinkHelper pSinkHelper = ((global::jalbeVia.IDataGraphTEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        // Each sink holds one delegate and leaves the other two null. The null
-                        // check skips sinks that belong to the other two events before Equals is
-                        // called.
-                        if (((pSinkHelper.m_DataGraphTChangedDelegate != null) 
-                                    && pSinkHelper.m_DataGraphTChangedDelegate.Equals(value))) {
-                            // The sink is taken out of the list before Unadvise. If Unadvise
-                            // throws, the list no longer tracks a sink that may still be advised,
-                            // and the lock is still released by the finally block.
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
-                            // The count was read before RemoveAt, so a value of one means the list
-                            // is now empty. The connection point is released and both fields are
-                            // set to null, and the next add goes through Init again. Example: with
-                            // two sinks, removing one leaves count at 2 and keeps the connection
-                            // open.
-                            if ((count <= 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                // The null list marks the provider as detached. The remove methods
-                                // test this field before looping, so removing a handler after the
-                                // last one has gone does nothing.
-                                m_aEventSinkHelpers = null;
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_aEventSinkHelpers != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            global::jalbeVia.IDataGraphTEvents_SinkHelper pSinkHelper = ((global::jalbeVia.IDataGraphTEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            // Each sink holds one delegate and leaves the other two null. The null
+                            // check skips sinks that belong to the other two events before Equals is
+                            // called.
+                            if (((pSinkHelper.m_DataGraphTChangedDelegate != null) 
+                                        && pSinkHelper.m_DataGraphTChangedDelegate.Equals(value))) {
+                                // The sink is taken out of the list before Unadvise. If Unadvise
+                                // throws, the list no longer tracks a sink that may still be advised,
+                                // and the lock is still released by the finally block.
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                                // The count was read before RemoveAt, so a value of one means the list
+                                // is now empty. The connection point is released and both fields are
+                                // set to null, and the next add goes through Init again. Example: with
+                                // two sinks, removing one leaves count at 2 and keeps the connection
+                                // open.
+                                if ((count <= 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    // The null list marks the provider as detached. The remove methods
+                                    // test this field before looping, so removing a handler after the
+                                    // last one has gone does nothing.
+                                    m_aEventSinkHelpers = null;
+                                }
+                                // Only the first sink whose delegate equals the value is detached. If
+                                // one handler was added twice, it has two sinks, each with its own
+                                // cookie, and it must be removed twice.
+                                break;
                             }
-                            // Only the first sink whose delegate equals the value is detached. If
-                            // one handler was added twice, it has two sinks, each with its own
-                            // cookie, and it must be removed twice.
-                            break;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        public void add_DataGraphTDataSourceEventReceived(global::jalbeVia.IDataGraphTEvents_DataGraphTDataSourceEventReceivedEventHandler value) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    this.Init();
+                finally {
+                    System.Threading.Monitor.Exit(this);
                 }
-                global::jalbeVia.IDataGraphTEvents_SinkHelper pSinkHelper = new global::jalbeVia.IDataGraphTEvents_SinkHelper();
-                int pdwCookie = 0;
-                m_ConnectionPoint.Advise(pSinkHelper, out pdwCookie);
-                pSinkHelper.m_dwCookie = pdwCookie;
-                pSinkHelper.m_DataGraphTDataSourceEventReceivedDelegate = value;
-                m_aEventSinkHelpers.Add(pSinkHelper);
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
             }
         }
 
-        public void remove_DataGraphTDataSourceEventReceived(global::jalbeVia.IDataGraphTEvents_DataGraphTDataSourceEventReceivedEventHandler value) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_aEventSinkHelpers != null)) {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        global::jalbeVia.IDataGraphTEvents_SinkHelper pSinkHelper = ((global::jalbeVia.IDataGraphTEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((pSinkHelper.m_DataGraphTDataSourceEventReceivedDelegate != null) 
-                                    && pSinkHelper.m_DataGraphTDataSourceEventReceivedDelegate.Equals(value))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
-                            if ((count <= 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+        public event global::jalbeVia.IDataGraphTEvents_DataGraphTDataSourceEventReceivedEventHandler DataGraphTDataSourceEventReceived {
+            add {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    global::jalbeVia.IDataGraphTEvents_SinkHelper pSinkHelper = new global::jalbeVia.IDataGraphTEvents_SinkHelper();
+                    int pdwCookie = 0;
+                    m_ConnectionPoint.Advise(pSinkHelper, out pdwCookie);
+                    pSinkHelper.m_dwCookie = pdwCookie;
+                    pSinkHelper.m_DataGraphTDataSourceEventReceivedDelegate = value;
+                    m_aEventSinkHelpers.Add(pSinkHelper);
+                }
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_aEventSinkHelpers != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            global::jalbeVia.IDataGraphTEvents_SinkHelper pSinkHelper = ((global::jalbeVia.IDataGraphTEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((pSinkHelper.m_DataGraphTDataSourceEventReceivedDelegate != null) 
+                                        && pSinkHelper.m_DataGraphTDataSourceEventReceivedDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                                if ((count <= 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        public void add_DataGraphTLoadingStatus(global::jalbeVia.IDataGraphTEvents_DataGraphTLoadingStatusEventHandler value) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    this.Init();
+                finally {
+                    System.Threading.Monitor.Exit(this);
                 }
-                global::jalbeVia.IDataGraphTEvents_SinkHelper pSinkHelper = new global::jalbeVia.IDataGraphTEvents_SinkHelper();
-                int pdwCookie = 0;
-                m_ConnectionPoint.Advise(pSinkHelper, out pdwCookie);
-                pSinkHelper.m_dwCookie = pdwCookie;
-                pSinkHelper.m_DataGraphTLoadingStatusDelegate = value;
-                m_aEventSinkHelpers.Add(pSinkHelper);
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
             }
         }
 
-        public void remove_DataGraphTLoadingStatus(global::jalbeVia.IDataGraphTEvents_DataGraphTLoadingStatusEventHandler value) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_aEventSinkHelpers != null)) {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < count); i = (i + 1)) {
-                        global::jalbeVia.IDataGraphTEvents_SinkHelper pSinkHelper = ((global::jalbeVia.IDataGraphTEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((pSinkHelper.m_DataGraphTLoadingStatusDelegate != null) 
-                                    && pSinkHelper.m_DataGraphTLoadingStatusDelegate.Equals(value))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
-                            if ((count <= 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+        public event global::jalbeVia.IDataGraphTEvents_DataGraphTLoadingStatusEventHandler DataGraphTLoadingStatus {
+            add {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    global::jalbeVia.IDataGraphTEvents_SinkHelper pSinkHelper = new global::jalbeVia.IDataGraphTEvents_SinkHelper();
+                    int pdwCookie = 0;
+                    m_ConnectionPoint.Advise(pSinkHelper, out pdwCookie);
+                    pSinkHelper.m_dwCookie = pdwCookie;
+                    pSinkHelper.m_DataGraphTLoadingStatusDelegate = value;
+                    m_aEventSinkHelpers.Add(pSinkHelper);
+                }
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_aEventSinkHelpers != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1)) {
+                            global::jalbeVia.IDataGraphTEvents_SinkHelper pSinkHelper = ((global::jalbeVia.IDataGraphTEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((pSinkHelper.m_DataGraphTLoadingStatusDelegate != null) 
+                                        && pSinkHelper.m_DataGraphTLoadingStatusDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                                if ((count <= 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
@@ -468,6 +471,25 @@ namespace jalbeVia
             // does not, this throws InvalidCastException at construction rather than at the first
             // subscription.
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(obj));
+        }
+
+        ~IDataGraphTEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1)) {
+                        global::jalbeVia.IDataGraphTEvents_SinkHelper pSinkHelper = ((global::jalbeVia.IDataGraphTEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                        m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
 
         public void Dispose() {

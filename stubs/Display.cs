@@ -37,7 +37,7 @@ namespace ESRI.ArcGIS.Display
         bool OnMouseUp();
         bool OnKeyDown([In] int keyCode);
         bool Deactivate();
-        ESRI.ArcGIS.Geometry.IPoint Origin { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        ESRI.ArcGIS.Geometry.IPoint Origin { [param: In, MarshalAs(UnmanagedType.Interface)] set; [return: MarshalAs(UnmanagedType.Interface)] get; }
         void AddGeometry([In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geometry.IGeometry Geometry);
         void ClearGeometry();
         double ScaleFactor { get; }

@@ -354,7 +354,7 @@ namespace jalbeVia
                                 if ((count <= 1)) {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
-                                    // The null list marks the provider as detached. The remove methods
+                                    // The null list marks the provider as detached. The remove accessors
                                     // test this field before looping, so removing a handler after the
                                     // last one has gone does nothing.
                                     m_aEventSinkHelpers = null;

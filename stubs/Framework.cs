@@ -93,11 +93,9 @@ namespace esriFramework
     [ComImport, InterfaceType(1), Guid("21BFF78B-2C6F-43CD-B782-AE840768ABAE")]
     public interface IStyleSelector
     {
-        [return: MarshalAs(UnmanagedType.VariantBool)]
         bool AddStyle([In, MarshalAs(UnmanagedType.IUnknown)] object Style);
         [return: MarshalAs(UnmanagedType.IUnknown)]
         object GetStyle([In] int Index);
-        [return: MarshalAs(UnmanagedType.VariantBool)]
         bool DoModal([In] int parentHWnd);
     }
 

@@ -11,6 +11,7 @@ namespace jalbeVia
   /// AnnoLEPropsExpressionPropertyPage()" compile, and it builds the class below. Its Guid must
   /// match the class Guid, so change both together.
   /// </summary>
+  [ComImport]
   [CoClass(typeof(AnnoLEPropsExpressionPropertyPageClass))]
   [Guid("1d5849f5-0d33-11d2-a26f-080009b6f22b")]
   public interface AnnoLEPropsExpressionPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage, IComPropertyPage2

@@ -11,6 +11,7 @@ namespace jalbeVia
   /// AnnoLEPropsPlacementPropertyPage()" compile, and it builds the class below. Its Guid must
   /// match the class Guid, so change both together.
   /// </summary>
+  [ComImport]
   [CoClass(typeof(AnnoLEPropsPlacementPropertyPageClass))]
   [Guid("027f41b1-0f77-11d2-a270-080009b6f22b")]
   public interface AnnoLEPropsPlacementPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage, IComPropertyPage2

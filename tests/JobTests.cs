@@ -43,6 +43,16 @@ namespace jalbeVia.Tests
         }
 
         [Fact]
+        public void PagesAreCreatedThroughTheirCoclassInterfaces()
+        {
+            _ = new AnnoLEPropsExpressionPropertyPage();
+            _ = new AnnoLEPropsPlacementPropertyPage();
+            _ = new MarkerLocationPropertyPage();
+            Recorded(Host.Created(typeof(AnnoLEPropsExpressionPropertyPageClass)),
+                Host.Created(typeof(AnnoLEPropsPlacementPropertyPageClass)), Host.Created(typeof(MarkerLocationPropertyPageClass)));
+        }
+
+        [Fact]
         public void PageMembersReachTheSlotOfTheInterfaceTheCallerHolds()
         {
             var page = new UniqueValuePropertyPageClass();

@@ -5,8 +5,8 @@ namespace jalbeVia
     /// interface. The runtime then creates MarkerLocationPropertyPageClass, and the interface's
     /// GUID matches that class's CLSID.
     /// </summary>
-    [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(MarkerLocationPropertyPageClass))]
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("70D40612-F15D-11D0-83A0-080009B996CC")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     public interface MarkerLocationPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage, esriFramework.IComPropertyPage2

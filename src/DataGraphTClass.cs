@@ -4,7 +4,7 @@ namespace jalbeVia
     [System.Runtime.InteropServices.GuidAttribute("58B570A4-02AE-44FC-B36F-630AE32EA4E4")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(DataGraphTClass))]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public interface DataGraphT : ESRI.ArcGIS.Carto.IDataGraphBase, IDataGraphTEvents_Event, IDataGraphT, ESRI.ArcGIS.esriSystem.IPersistStream, ESRI.ArcGIS.Geodatabase.IWorkspaceEditEvents
     {
     }
@@ -18,8 +18,8 @@ namespace jalbeVia
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("jalbeVia.IDataGraphTEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("58B570A4-02AE-44FC-B36F-630AE32EA4E4")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class DataGraphTClass : DataGraphT, ESRI.ArcGIS.Carto.IDataGraphBase, IDataGraphTEvents_Event, IDataGraphT, ESRI.ArcGIS.esriSystem.IPersistStream, ESRI.ArcGIS.Geodatabase.IWorkspaceEditEvents
     {
         

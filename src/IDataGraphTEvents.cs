@@ -7,10 +7,10 @@ namespace jalbeVia
 	/// COM calls these handlers by vtable position, so reordering the methods would dispatch events
 	/// to the wrong handler.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("CD6D8D2C-5FD2-4962-BA04-BB383934EFC8")]
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IDataGraphTEvents
 	{
 		void DataGraphTChanged([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IDataGraphT pGraphT, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string kind);

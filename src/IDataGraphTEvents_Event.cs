@@ -4,7 +4,7 @@ namespace jalbeVia
 {
 	[System.Runtime.InteropServices.ComEventInterface(typeof(IDataGraphTEvents), typeof(IDataGraphTEvents_EventProvider))]
 	[System.Runtime.InteropServices.ComVisible(false)]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)16)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	public interface IDataGraphTEvents_Event
 	{
 		event IDataGraphTEvents_DataGraphTChangedEventHandler DataGraphTChanged;

@@ -5,17 +5,17 @@ namespace jalbeVia
 	/// <summary>
 	/// Member order defines the vtable layout and must match the native interface exactly.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("7CCA3006-FEA6-4B9B-98CF-9BC00196EF29")]
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IDataGraphTPrivate
 	{
 		/// <summary>
 		/// Flags 65 combine restricted and hidden; ppTChart is passed by reference as a raw
 		/// IUnknown.
 		/// </summary>
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)65)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		void Internal([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] ref object ppTChart);
 		/// <summary>
 		/// The rectangle is given as four integer edges; bAdd is passed alongside them.

@@ -6,10 +6,10 @@ namespace jalbeVia
 	/// Slot order of Count, the indexer, and the methods must not change, because callers bind by
 	/// vtable position.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("BBC88496-DE59-11D3-A662-0008C7DF88DB")]
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IDataGraphs
 	{
 		/// <summary>

@@ -7,10 +7,10 @@ namespace jalbeVia
 	/// Group fields are addressed by the integer index later used by GetGroupField and
 	/// RemoveGroupField.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("7B25B19E-035C-4209-ABBC-346B642D69BC")]
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IDataGroupSeriesProperties
 	{
 		/// <summary>

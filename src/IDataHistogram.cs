@@ -7,10 +7,10 @@ namespace jalbeVia
 	/// Both methods take arrays wrapped in VARIANTs; names indicate double values and long
 	/// frequencies.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("FD21F231-67A6-11D3-9F66-00C04F6BC709")]
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IDataHistogram
 	{
 		void SetData([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object doubleArrayValues);

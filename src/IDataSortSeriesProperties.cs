@@ -7,10 +7,10 @@ namespace jalbeVia
 	/// Each sort field carries its own ascending flag, which GetSortingField reports back through a
 	/// by-ref parameter.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("E4A4F9CF-C407-4C30-943F-1BBC23F728CF")]
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IDataSortSeriesProperties
 	{
 		/// <summary>

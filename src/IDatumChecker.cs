@@ -5,10 +5,10 @@ namespace jalbeVia
 	/// <summary>
 	/// parentHWnd is a window handle marshalled as a 32-bit int through the OLE_HANDLE alias.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("C3F131C5-2596-11D3-9F9D-00C04F6BC78E")]
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IDatumChecker
 	{
 		/// <summary>

@@ -6,10 +6,10 @@ namespace jalbeVia
 	/// The derived interface redeclares the inherited members with new, because a ComImport
 	/// interface's vtable has to list the base slots first, in the same order.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("016FB9F5-81FF-4467-8AE5-35CCF3315A93")]
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IDatumChecker2 : IDatumChecker
 	{
 		/// <summary>

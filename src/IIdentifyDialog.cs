@@ -5,10 +5,10 @@ namespace jalbeVia
 	/// <summary>
 	/// Points are given as integer x and y, and features are given by an integer object id.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("F8AAB777-8B1E-11D3-9F7A-00C04F6BC886")]
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IIdentifyDialog
 	{
 		void ClearLayers();

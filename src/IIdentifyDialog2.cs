@@ -6,10 +6,10 @@ namespace jalbeVia
 	/// IIdentifyDialog2 does not inherit from IIdentifyDialog, so its AddLayerIdentifyPoint is a
 	/// separate overload taking a tolerance and a cancel tracker.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)256)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.Guid("8329391F-1606-11D4-A69B-0008C7D3AE8D")]
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.InterfaceType((System.Int16)1)]
+	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IIdentifyDialog2
 	{
 		/// <summary>

@@ -5,9 +5,9 @@ namespace jalbeVia {
     /// slot and sends calls to the wrong native method.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("56BBC8A3-E583-11D3-9FD8-00C04F6BC78E")]
-    [System.Runtime.InteropServices.InterfaceType(((short)(1)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IAVFSrcImporter {
         
         /// <summary>
@@ -37,8 +37,8 @@ namespace jalbeVia {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("049EADD1-DD95-11D3-9FD4-00C04F6BC78E")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(256)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(1)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IAVObject {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -64,8 +64,8 @@ namespace jalbeVia {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("049EADD3-DD95-11D3-9FD4-00C04F6BC78E")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(256)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(1)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IAVObjectConverter {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -177,9 +177,9 @@ namespace jalbeVia {
     /// The vtable layout has the same two slots.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("56BBC8A2-E583-11D3-9FD8-00C04F6BC78E")]
-    [System.Runtime.InteropServices.InterfaceType(((short)(1)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IAVThemeImporter {
         
         /// <summary>
@@ -200,8 +200,8 @@ namespace jalbeVia {
     
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("66A13AF5-8396-49C7-AE45-255738059B42")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(256)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(1)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IAdvancedDrawingDialog {
         
         /// <summary>
@@ -217,8 +217,8 @@ namespace jalbeVia {
     /// limits are supplied before the dialog is shown.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.InterfaceType(((short)(1)))]
-    [System.Runtime.InteropServices.TypeLibType(((short)(256)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("3E055F75-2288-11D3-9F4F-00C04F6BC709")]
     public interface IClassificationDialog {
         
@@ -244,8 +244,8 @@ namespace jalbeVia {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType(((short)(1)))]
-    [System.Runtime.InteropServices.TypeLibType(((short)(256)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("C356B499-7819-41A9-BF14-EEF6D3DAE4BB")]
     public interface ICreateHyperlinkMacroDialog {
         
@@ -259,8 +259,8 @@ namespace jalbeVia {
     
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("58F2AE0F-3D5F-4C62-8765-541604432C05")]
-    [System.Runtime.InteropServices.InterfaceType(((short)(1)))]
-    [System.Runtime.InteropServices.TypeLibType(((short)(256)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface IDataFrameAreaOfInterestDialog {
         
         /// <summary>
@@ -272,8 +272,8 @@ namespace jalbeVia {
     }
     
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.InterfaceType(((short)(1)))]
-    [System.Runtime.InteropServices.TypeLibType(((short)(256)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("5BE42E7D-B0D8-49FC-B812-BA7D81B43319")]
     public interface IDataFrameClippingDialog {
         
@@ -286,8 +286,8 @@ namespace jalbeVia {
     }
     
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.InterfaceType(((short)(1)))]
-    [System.Runtime.InteropServices.TypeLibType(((short)(256)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("58F2AE0E-3D5F-4C62-8765-541604432C05")]
     public interface IDataFrameFixedExtentDialog {
         
@@ -301,8 +301,8 @@ namespace jalbeVia {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("5C68ACBE-4517-4C11-97A1-E3C7EDB0C3BB")]
-    [System.Runtime.InteropServices.InterfaceType(((short)(1)))]
-    [System.Runtime.InteropServices.TypeLibType(((short)(256)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface IDataGraphCollection {
         
         /// <summary>
@@ -345,8 +345,8 @@ namespace jalbeVia {
     /// keep this exact member order, because the caller dispatches by vtable slot.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType(((short)(256)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(1)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.Guid("D890857B-B1F9-43EA-9B09-E8990F7BA5D7")]
     public interface IDataGraphCollectionEvents {
         
@@ -366,8 +366,8 @@ namespace jalbeVia {
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("08796195-5F3B-11D4-A689-0008C7DF88DB")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(256)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(1)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDataGraphColorTable {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -392,9 +392,9 @@ namespace jalbeVia {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("1528024D-E4A1-11D3-A665-0008C7DF88DB")]
-    [System.Runtime.InteropServices.InterfaceType(((short)(1)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDataGraphProperties {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -407,8 +407,8 @@ namespace jalbeVia {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("CCB2226C-6385-4A9E-82F2-2977B2C13FF2")]
-    [System.Runtime.InteropServices.InterfaceType(((short)(1)))]
-    [System.Runtime.InteropServices.TypeLibType(((short)(256)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface IDataGraphT : ESRI.ArcGIS.Carto.IDataGraphBase {
         
         /// <summary>

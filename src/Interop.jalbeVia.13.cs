@@ -48,7 +48,7 @@ namespace jalbeVia
         {
             [SpecialName]
             get;
-            [DispId(0x60020002), SpecialName, TypeLibFunc((short)0x50)]
+            [DispId(0x60020002), SpecialName, TypeLibFunc(TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
@@ -70,7 +70,7 @@ namespace jalbeVia
         /// </summary>
         new string Title
         {
-            [DispId(0x60020001), SpecialName, TypeLibFunc((short)0x50)]
+            [DispId(0x60020001), SpecialName, TypeLibFunc(TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             [SpecialName]
@@ -79,29 +79,29 @@ namespace jalbeVia
         }
         new int Width
         {
-            [SpecialName, DispId(0x60020004), TypeLibFunc((short)0x50)]
+            [SpecialName, DispId(0x60020004), TypeLibFunc(TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden)]
             get;
         }
         new int Height
         {
-            [SpecialName, TypeLibFunc((short)0x50), DispId(0x60020006)]
+            [SpecialName, TypeLibFunc(TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), DispId(0x60020006)]
             get;
         }
         new esriFramework.IComPropertyPageSite PageSite
         {
-            [DispId(0x60020008), SpecialName, TypeLibFunc((short)0x50)]
+            [DispId(0x60020008), SpecialName, TypeLibFunc(TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden)]
             [param: In, MarshalAs(UnmanagedType.Interface)]
             set;
         }
-        [SpecialName, TypeLibFunc((short)0x50), DispId(0x6002000a)]
+        [SpecialName, TypeLibFunc(TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), DispId(0x6002000a)]
         new bool get_IsPageDirty();
         new string HelpFile
         {
-            [SpecialName, DispId(0x6002000c), TypeLibFunc((short)0x50)]
+            [SpecialName, DispId(0x6002000c), TypeLibFunc(TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
-        [TypeLibFunc((short)0x50), SpecialName, DispId(0x6002000e)]
+        [TypeLibFunc(TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), SpecialName, DispId(0x6002000e)]
         new int get_HelpContextID([In] int controlID);
         /// <summary>
         /// The returned OLE_HANDLE is a window handle carried in 32 bits. Widening or
@@ -142,7 +142,7 @@ namespace jalbeVia
         {
             [SpecialName]
             get;
-            [SpecialName, TypeLibFunc((short)0x50), DispId(0x60020002)]
+            [SpecialName, TypeLibFunc(TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), DispId(0x60020002)]
             [param: In]
             set;
         }
@@ -156,7 +156,7 @@ namespace jalbeVia
         new void Cancel();
         new string Title
         {
-            [DispId(0x60020001), TypeLibFunc((short)0x50), SpecialName]
+            [DispId(0x60020001), TypeLibFunc(TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), SpecialName]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             [SpecialName]
@@ -165,29 +165,29 @@ namespace jalbeVia
         }
         new int Width
         {
-            [SpecialName, TypeLibFunc((short)0x50), DispId(0x60020004)]
+            [SpecialName, TypeLibFunc(TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), DispId(0x60020004)]
             get;
         }
         new int Height
         {
-            [TypeLibFunc((short)0x50), SpecialName, DispId(0x60020006)]
+            [TypeLibFunc(TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), SpecialName, DispId(0x60020006)]
             get;
         }
         new esriFramework.IComPropertyPageSite PageSite
         {
-            [TypeLibFunc((short)0x50), DispId(0x60020008), SpecialName]
+            [TypeLibFunc(TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), DispId(0x60020008), SpecialName]
             [param: In, MarshalAs(UnmanagedType.Interface)]
             set;
         }
-        [DispId(0x6002000a), TypeLibFunc((short)0x50), SpecialName]
+        [DispId(0x6002000a), TypeLibFunc(TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), SpecialName]
         new bool get_IsPageDirty();
         new string HelpFile
         {
-            [DispId(0x6002000c), TypeLibFunc((short)0x50), SpecialName]
+            [DispId(0x6002000c), TypeLibFunc(TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), SpecialName]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
-        [SpecialName, DispId(0x6002000e), TypeLibFunc((short)0x50)]
+        [SpecialName, DispId(0x6002000e), TypeLibFunc(TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden)]
         new int get_HelpContextID([In] int controlID);
         [return: ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")]
         new int Activate();

@@ -7,7 +7,7 @@ using ESRI.ArcGIS.esriSystem;
 
 namespace jalbeVia
 {
-    [Guid("31F26E71-A038-11D2-AE7E-080009EC732A"), CoClass(typeof(MapGridIntervalsPropertyPageClass)), ComImport, TypeLibType((short) 2)]
+    [Guid("31F26E71-A038-11D2-AE7E-080009EC732A"), CoClass(typeof(MapGridIntervalsPropertyPageClass)), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public interface MapGridIntervalsPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
     {
     }
@@ -17,7 +17,7 @@ namespace jalbeVia
     /// body and must keep no fields. ClassInterface 0 exposes no generated class interface, and
     /// TypeLibType 2 marks the coclass as creatable.
     /// </summary>
-    [Guid("31F26E71-A038-11D2-AE7E-080009EC732A"), ComImport, ClassInterface((short) 0), TypeLibType((short) 2)]
+    [Guid("31F26E71-A038-11D2-AE7E-080009EC732A"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class MapGridIntervalsPropertyPageClass : MapGridIntervalsPropertyPage, IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace jalbeVia
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(MarkerLocationPropertyPageClass))]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("70D40612-F15D-11D0-83A0-080009B996CC")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public interface MarkerLocationPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage, esriFramework.IComPropertyPage2
     {
     }
@@ -20,7 +20,7 @@ namespace jalbeVia
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("70D40612-F15D-11D0-83A0-080009B996CC")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class MarkerLocationPropertyPageClass : MarkerLocationPropertyPage, esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage, esriFramework.IComPropertyPage2
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -310,7 +310,7 @@ namespace jalbeVia
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(MarkerRotationDialogClass))]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("463dde70-a9ed-11d2-aae6-000000000000")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public interface MarkerRotationDialog : IRendererUIDialog, IRendererUIDialog2
     {
     }
@@ -322,7 +322,7 @@ namespace jalbeVia
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("463DDE70-A9ED-11D2-AAE6-000000000000")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class MarkerRotationDialogClass : MarkerRotationDialog, IRendererUIDialog, IRendererUIDialog2
     {
         /// <summary>
@@ -348,7 +348,7 @@ namespace jalbeVia
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(MeasuredGridFactoryClass))]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("d7a07c92-f9a1-11d1-adec-080009ec732a")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public interface MeasuredGridFactory : IMapGridFactory
     {
     }
@@ -356,7 +356,7 @@ namespace jalbeVia
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("D7A07C92-F9A1-11D1-ADEC-080009EC732A")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class MeasuredGridFactoryClass : MeasuredGridFactory, IMapGridFactory
     {
         /// <summary>
@@ -374,7 +374,7 @@ namespace jalbeVia
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(MgrsGridFactoryClass))]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("205733E3-0C63-4DC9-A3C5-A44397FA881F")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public interface MgrsGridFactory : IMapGridFactory
     {
     }
@@ -385,7 +385,7 @@ namespace jalbeVia
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("205733E3-0C63-4DC9-A3C5-A44397FA881F")]
     public class MgrsGridFactoryClass : MgrsGridFactory, IMapGridFactory
     {

@@ -5,7 +5,7 @@ namespace jalbeVia
 
     [System.Runtime.InteropServices.Guid("EE02B625-6A44-11D4-A643-0008C711C8C1")]
     [System.Runtime.InteropServices.CoClass(typeof(NewGeoTransformationDialogClass))]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImport()]
     public interface NewGeoTransformationDialog : INewGeoTransformationDialog
     {
@@ -18,7 +18,7 @@ namespace jalbeVia
     /// </summary>
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("EE02B625-6A44-11D4-A643-0008C711C8C1")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImport()]
     public class NewGeoTransformationDialogClass : NewGeoTransformationDialog, INewGeoTransformationDialog
     {
@@ -35,7 +35,7 @@ namespace jalbeVia
 
     [System.Runtime.InteropServices.Guid("48980FF4-F493-11D1-8788-0000F8751720")]
     [System.Runtime.InteropServices.CoClass(typeof(NorthArrowElementPropertyPageClass))]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImport()]
     public interface NorthArrowElementPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
     {
@@ -47,7 +47,7 @@ namespace jalbeVia
     /// </summary>
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("48980FF4-F493-11D1-8788-0000F8751720")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImport()]
     public class NorthArrowElementPropertyPageClass : jalbeVia.NorthArrowElementPropertyPage, esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
     {
@@ -336,7 +336,7 @@ namespace jalbeVia
         extern void esriFramework.IComPropertyPage.Cancel();
     }
 
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("A340840D-797F-11D2-87D4-0000F8751720")]
     [System.Runtime.InteropServices.CoClass(typeof(NorthArrowSelectorClass))]
     [System.Runtime.InteropServices.ComImport()]
@@ -349,7 +349,7 @@ namespace jalbeVia
     /// through IComPropertySheetEvents.
     /// </summary>
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("A340840D-797F-11D2-87D4-0000F8751720")]
     [System.Runtime.InteropServices.ComImport()]
     public class NorthArrowSelectorClass : jalbeVia.NorthArrowSelector, esriFramework.IStyleSelector, ESRI.ArcGIS.SystemUI.IComPropertySheetEvents

@@ -7,7 +7,7 @@ using ESRI.ArcGIS.esriSystem;
 
 namespace jalbeVia
 {
-    [Guid("8AF09A6F-A0DD-11D2-AE7F-080009EC732A"), CoClass(typeof(MapGridLabelsPropertyPageClass)), ComImport, TypeLibType((short) 2)]
+    [Guid("8AF09A6F-A0DD-11D2-AE7F-080009EC732A"), CoClass(typeof(MapGridLabelsPropertyPageClass)), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public interface MapGridLabelsPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
     {
     }
@@ -17,7 +17,7 @@ namespace jalbeVia
     /// body-less and keep no fields. ClassInterface 0 exposes no generated class interface, and
     /// TypeLibType 2 marks the coclass as creatable.
     /// </summary>
-    [Guid("8AF09A6F-A0DD-11D2-AE7F-080009EC732A"), ComImport, TypeLibType((short) 2), ClassInterface((short) 0)]
+    [Guid("8AF09A6F-A0DD-11D2-AE7F-080009EC732A"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class MapGridLabelsPropertyPageClass : MapGridLabelsPropertyPage, IPropertyPage, IPropertyPageContext, IComPropertyPage2, IComPropertyPage
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace jalbeVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("AE1248B6-CD1E-11D2-9F25-00C04F6BC709"), CoClass(typeof(BiUniqueValuePropertyPageClass)), ComImport, TypeLibType((short) 2)]
+    [Guid("AE1248B6-CD1E-11D2-9F25-00C04F6BC709"), CoClass(typeof(BiUniqueValuePropertyPageClass)), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public interface BiUniqueValuePropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, IRendererPropertyPage, esriFramework.IComPropertyPage
     {
     }
@@ -21,7 +21,7 @@ namespace jalbeVia
     /// Guid; TypeLibType 2 is the creatable flag, and ClassInterface 0 means no class interface is
     /// generated, so callers use the listed interfaces.
     /// </summary>
-    [Guid("AE1248B6-CD1E-11D2-9F25-00C04F6BC709"), ComImport, TypeLibType((short) 2), ClassInterface((short) 0)]
+    [Guid("AE1248B6-CD1E-11D2-9F25-00C04F6BC709"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class BiUniqueValuePropertyPageClass : BiUniqueValuePropertyPage, esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, IRendererPropertyPage, esriFramework.IComPropertyPage
     {
         /// <summary>
@@ -225,7 +225,7 @@ namespace jalbeVia
         extern void esriFramework.IComPropertyPage.Cancel();
     }
 
-    [Guid("EE23A189-DE16-11D2-B868-00600802E603"), CoClass(typeof(BorderSelectorClass)), ComImport, TypeLibType((short) 2)]
+    [Guid("EE23A189-DE16-11D2-B868-00600802E603"), CoClass(typeof(BorderSelectorClass)), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public interface BorderSelector : esriFramework.IStyleSelector, IComPropertySheetEvents
     {
     }
@@ -234,7 +234,7 @@ namespace jalbeVia
     /// Creating this class makes the registered border selector through COM. It exposes the
     /// style-selector calls and the property-sheet apply event.
     /// </summary>
-    [Guid("EE23A189-DE16-11D2-B868-00600802E603"), ComImport, ClassInterface((short) 0), TypeLibType((short) 2)]
+    [Guid("EE23A189-DE16-11D2-B868-00600802E603"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class BorderSelectorClass : BorderSelector, esriFramework.IStyleSelector, IComPropertySheetEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -264,7 +264,7 @@ namespace jalbeVia
     /// The series settings object also implements the selection and definition-expression event
     /// interfaces, so it can be hooked to a layer's events.
     /// </summary>
-    [Guid("04FE20CB-B9AA-4F9D-962B-E3FFC70D1F0D"), ComImport, ClassInterface((short) 0)]
+    [Guid("04FE20CB-B9AA-4F9D-962B-E3FFC70D1F0D"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class BoxPlotSeriesPropertiesClass : BoxPlotSeriesProperties, ESRI.ArcGIS.Carto.IFeatureLayerSelectionEvents, IBoxPlotSeriesProperties, ISeriesProperties, ESRI.ArcGIS.Carto.ISelectionEvents, ESRI.ArcGIS.Carto.IDefinitionExpressionEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace jalbeVia
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("683C994E-A17B-11D1-8816-080009EC732A")]
 	[System.Runtime.InteropServices.CoClassAttribute(typeof(UniqueValuePropertyPageClass))]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16) 2)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	public interface UniqueValuePropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, IRendererPropertyPage, esriFramework.IComPropertyPage
 	{
 	}
@@ -17,8 +17,8 @@ namespace jalbeVia
 	/// </summary>
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("683C994E-A17B-11D1-8816-080009EC732A")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16) 2)]
-	[System.Runtime.InteropServices.ClassInterfaceAttribute((System.Int16) 0)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class UniqueValuePropertyPageClass : UniqueValuePropertyPage, esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, 
 		esriFramework.IPropertyPageContext, IRendererPropertyPage, esriFramework.IComPropertyPage
 	{
@@ -392,7 +392,7 @@ namespace jalbeVia
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("C734D619-7A46-11D2-87D5-0000F8751720")]
 	[System.Runtime.InteropServices.CoClassAttribute(typeof(VerticalLegendItemPropertyPageClass))]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16) 2)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	public interface VerticalLegendItemPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
 	{
 	}
@@ -404,8 +404,8 @@ namespace jalbeVia
 	/// </summary>
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("C734D619-7A46-11D2-87D5-0000F8751720")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16) 2)]
-	[System.Runtime.InteropServices.ClassInterfaceAttribute((System.Int16) 0)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class VerticalLegendItemPropertyPageClass : VerticalLegendItemPropertyPage, esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, 
 		esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
 	{

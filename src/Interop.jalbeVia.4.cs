@@ -6,7 +6,7 @@ using stdole;
 
 namespace jalbeVia
 {
-    [ComImport, Guid("68E95091-E60D-11D2-9F31-00C04F6BC709"), CoClass(typeof(CombiUniqueValuePropertyPageClass)), TypeLibType((short) 2)]
+    [ComImport, Guid("68E95091-E60D-11D2-9F31-00C04F6BC709"), CoClass(typeof(CombiUniqueValuePropertyPageClass)), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public interface CombiUniqueValuePropertyPage : IRendererPropertyPage, esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
     {
     }
@@ -16,7 +16,7 @@ namespace jalbeVia
     /// class ID used to create the native object, so changing it breaks creation. TypeLibType 2 is
     /// the type-library flag for a creatable class.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("68E95091-E60D-11D2-9F31-00C04F6BC709"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("68E95091-E60D-11D2-9F31-00C04F6BC709"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CombiUniqueValuePropertyPageClass : CombiUniqueValuePropertyPage, IRendererPropertyPage, esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
     {
         /// <summary>
@@ -263,7 +263,7 @@ namespace jalbeVia
         extern void esriFramework.IComPropertyPage.Cancel();
     }
 
-    [ComImport, TypeLibType((short) 2), Guid("E2CBE513-53EF-4474-AAA7-3B5C54A7CECE"), CoClass(typeof(CornerLabelPropertyPageClass))]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E2CBE513-53EF-4474-AAA7-3B5C54A7CECE"), CoClass(typeof(CornerLabelPropertyPageClass))]
     public interface CornerLabelPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
     {
     }
@@ -273,7 +273,7 @@ namespace jalbeVia
     /// implements the same page interfaces as the unique-value page, except the renderer-page
     /// interface.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), Guid("E2CBE513-53EF-4474-AAA7-3B5C54A7CECE")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E2CBE513-53EF-4474-AAA7-3B5C54A7CECE")]
     public class CornerLabelPropertyPageClass : CornerLabelPropertyPage, esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
     {
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,7 +8,7 @@ namespace jalbeVia
     using stdole;
 
     [ComImport()]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("022964B5-AA6B-4A10-91E9-801AFF8788E6")]
     [CoClass(typeof(DataGraphTScatterPlotMatrixClass))]
     public interface DataGraphTScatterPlotMatrix : ESRI.ArcGIS.Carto.IDataGraphBase, IDataGraphTEvents_Event, IDataGraphT, ESRI.ArcGIS.esriSystem.IPersistStream, ESRI.ArcGIS.Geodatabase.IWorkspaceEditEvents
@@ -21,9 +21,9 @@ namespace jalbeVia
     /// interface layout, or calls land on the wrong slot.
     /// </summary>
     [ComImport()]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("022964B5-AA6B-4A10-91E9-801AFF8788E6")]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("jalbeVia.IDataGraphTEvents\0\0")]
     public class DataGraphTScatterPlotMatrixClass : DataGraphTScatterPlotMatrix, ESRI.ArcGIS.Carto.IDataGraphBase, IDataGraphTEvents_Event, IDataGraphT, ESRI.ArcGIS.esriSystem.IPersistStream, ESRI.ArcGIS.Geodatabase.IWorkspaceEditEvents
     {
@@ -169,7 +169,7 @@ namespace jalbeVia
     }
 
     [ComImport()]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("FD21F232-67A6-11D3-9F66-00C04F6BC709")]
     [CoClass(typeof(DataHistogramClass))]
     public interface DataHistogram : IHistogram, IDataHistogram, ESRI.ArcGIS.esriSystem.IStatisticsResults
@@ -181,9 +181,9 @@ namespace jalbeVia
     /// sampling dialogs, and statistics results.
     /// </summary>
     [ComImport()]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("FD21F232-67A6-11D3-9F66-00C04F6BC709")]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     public class DataHistogramClass : DataHistogram, IHistogram, IDataHistogram, ESRI.ArcGIS.esriSystem.IStatisticsResults
     {
         /// <summary>

@@ -1,6 +1,6 @@
 namespace jalbeVia
 {
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("D5B08F1B-D160-468A-8CC1-8D58A74CFB4B"), System.Runtime.InteropServices.CoClass(typeof(AnnoLabelClassesPropertyPageClass)), System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("D5B08F1B-D160-468A-8CC1-8D58A74CFB4B"), System.Runtime.InteropServices.CoClass(typeof(AnnoLabelClassesPropertyPageClass)), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public interface AnnoLabelClassesPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
     {
     }
@@ -11,7 +11,7 @@ namespace jalbeVia
     /// TypeLibType 2 marks the class as creatable. ClassInterface 0 means no generated class
     /// interface, so callers reach the page only through the interfaces listed below.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("D5B08F1B-D160-468A-8CC1-8D58A74CFB4B"), System.Runtime.InteropServices.TypeLibType((short)2), System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("D5B08F1B-D160-468A-8CC1-8D58A74CFB4B"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AnnoLabelClassesPropertyPageClass : AnnoLabelClassesPropertyPage, esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace jalbeVia
     /// LabelPriorityRankingDialog()" create a LabelPriorityRankingDialogClass instance. Change both
     /// together.
     /// </summary>
-    [ComVisible(false), TypeLibType(2), ComImport, CoClass(typeof(LabelPriorityRankingDialogClass)), Guid("A18E67C5-9DB9-4950-975F-ABB976445F51")]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, CoClass(typeof(LabelPriorityRankingDialogClass)), Guid("A18E67C5-9DB9-4950-975F-ABB976445F51")]
     public interface LabelPriorityRankingDialog : ILabelPriorityRankingDialog
     {
     }

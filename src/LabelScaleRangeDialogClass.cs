@@ -8,7 +8,7 @@ namespace jalbeVia
     /// Both dialog interfaces come with this type, but only ILabelScaleRangeDialog2 adds the
     /// MinimumScale and MaximumScale getters that read back the result.
     /// </summary>
-    [ComVisible(false), ComImport, CoClass(typeof(LabelScaleRangeDialogClass)), TypeLibType(2), Guid("F7488013-F1BA-4C6B-9EED-DC21C7D3E994")]
+    [ComVisible(false), ComImport, CoClass(typeof(LabelScaleRangeDialogClass)), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("F7488013-F1BA-4C6B-9EED-DC21C7D3E994")]
     public interface LabelScaleRangeDialog : ILabelScaleRangeDialog, ILabelScaleRangeDialog2
     {
     }

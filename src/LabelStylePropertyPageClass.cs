@@ -8,7 +8,7 @@ namespace jalbeVia
     /// The GUID must stay the same as the one on LabelStylePropertyPageClass. The four base
     /// interfaces give callers both the OLE property page view and the framework page view.
     /// </summary>
-    [ComImport, TypeLibType(2), CoClass(typeof(LabelStylePropertyPageClass)), ComVisible(false), Guid("4C90DE7C-CB77-11D2-9F34-00C04F6BC6A5")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), CoClass(typeof(LabelStylePropertyPageClass)), ComVisible(false), Guid("4C90DE7C-CB77-11D2-9F34-00C04F6BC6A5")]
     public interface LabelStylePropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
     {
     }

@@ -8,7 +8,7 @@ namespace jalbeVia
     /// This type combines the general style selector, the label selector and the property sheet
     /// event sink into one COM object.
     /// </summary>
-    [ComImport, TypeLibType(2), ComVisible(false), CoClass(typeof(LabelStyleSelectorClass)), Guid("12CA6D17-CC09-11D2-9F34-00C04F6BC6A5")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ComVisible(false), CoClass(typeof(LabelStyleSelectorClass)), Guid("12CA6D17-CC09-11D2-9F34-00C04F6BC6A5")]
     public interface LabelStyleSelector : esriFramework.IStyleSelector, ILabelStyleSelector, ESRI.ArcGIS.SystemUI.IComPropertySheetEvents
     {
     }

@@ -8,7 +8,7 @@ namespace jalbeVia
     /// The interface and class GUIDs must match so that "new LabelWeightRankingDialog()" resolves
     /// to LabelWeightRankingDialogClass.
     /// </summary>
-    [TypeLibType(2), ComVisible(false), CoClass(typeof(LabelWeightRankingDialogClass)), ComImport, Guid("9936A70D-5A1F-42CE-81D7-B1C120415C7D")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComVisible(false), CoClass(typeof(LabelWeightRankingDialogClass)), ComImport, Guid("9936A70D-5A1F-42CE-81D7-B1C120415C7D")]
     public interface LabelWeightRankingDialog : ILabelWeightRankingDialog
     {
     }

@@ -4,7 +4,7 @@ namespace jalbeVia {
     
     
     [ComImport()]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("1476C781-6F57-11D2-A2C6-080009B6F22B")]
     [CoClass(typeof(LayerLabelsPropertyPageClass))]
     public interface LayerLabelsPropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
@@ -17,8 +17,8 @@ namespace jalbeVia {
     /// exact signatures and order the type library defines or calls will reach the wrong slot.
     /// </summary>
     [ComImport()]
-    [ClassInterface(((short)(0)))]
-    [TypeLibType(((short)(2)))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("1476C781-6F57-11D2-A2C6-080009B6F22B")]
     public class LayerLabelsPropertyPageClass : LayerLabelsPropertyPage, esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage {
         

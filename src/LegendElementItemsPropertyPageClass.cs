@@ -4,7 +4,7 @@ namespace jalbeVia {
     
     
     [ComImport()]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("59EEFF08-FBEC-11D1-878A-0000F8751720")]
     [CoClass(typeof(LegendElementItemsPropertyPageClass))]
     public interface LegendElementItemsPropertyPage : esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage
@@ -16,8 +16,8 @@ namespace jalbeVia {
     /// the GUID below, and their order and signatures must match the type library.
     /// </summary>
     [ComImport()]
-    [ClassInterface(((short)(0)))]
-    [TypeLibType(((short)(2)))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("59EEFF08-FBEC-11D1-878A-0000F8751720")]
     public class LegendElementItemsPropertyPageClass : LegendElementItemsPropertyPage, esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage {
         

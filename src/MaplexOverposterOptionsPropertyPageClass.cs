@@ -9,7 +9,7 @@ using tagPROPPAGEINFO = esriFramework.tagPROPPAGEINFO;
 
 namespace jalbeVia
 {
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [Guid("E2364829-F464-45FF-B825-DE12E0CBA316")]
     [CoClass(typeof(MaplexOverposterOptionsPropertyPageClass))]
@@ -23,7 +23,7 @@ namespace jalbeVia
     /// signatures of the native interfaces, since calls are bound to slot positions rather than
     /// names.
     /// </summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("E2364829-F464-45FF-B825-DE12E0CBA316")]

@@ -4,7 +4,7 @@ using IMap = ESRI.ArcGIS.Carto.IMap;
 
 namespace jalbeVia
 {
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [Guid("D9C171EE-4FDF-4935-B4B6-4F2338347842")]
     [CoClass(typeof(MaplexWeightRankingDialogClass))]
@@ -15,7 +15,7 @@ namespace jalbeVia
     /// <summary>
     /// Modal dialog that ranks label and feature weights for the layers of a map.
     /// </summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("D9C171EE-4FDF-4935-B4B6-4F2338347842")]

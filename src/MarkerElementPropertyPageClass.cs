@@ -9,7 +9,7 @@ using tagPROPPAGEINFO = esriFramework.tagPROPPAGEINFO;
 
 namespace jalbeVia
 {
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [Guid("70D40611-F15D-11D0-83A0-080009B996CC")]
     [CoClass(typeof(MarkerElementPropertyPageClass))]
@@ -23,7 +23,7 @@ namespace jalbeVia
     /// implementations below target IComPropertyPage2 rather than IComPropertyPage.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [Guid("70D40611-F15D-11D0-83A0-080009B996CC")]
     public class MarkerElementPropertyPageClass : MarkerElementPropertyPage, IPropertyPage, IPropertyPageContext, IComPropertyPage, IComPropertyPage2

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("48980FF2-F493-11d1-8788-0000F8751720")]
 	[CoClass(typeof(ScaleTextElementPropertyPageClass))]
 	[ComImport]
@@ -15,9 +15,9 @@ namespace jalbeVia
 	/// <summary>
 	/// Summary description for ScaleTextElementPropertyPageClass.
 	/// </summary>
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("48980FF2-F493-11d1-8788-0000F8751720")]
-	[ClassInterface((short) 0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class ScaleTextElementPropertyPageClass : ScaleTextElementPropertyPage
 		, esriFramework.IPropertyPage

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("59EEFF10-FBEC-11d1-878A-0000F8751720")]
 	[CoClass(typeof(ScaleTextPropertyPageClass))]
 	[ComImport]
@@ -15,9 +15,9 @@ namespace jalbeVia
 	/// <summary>
 	/// Summary description for ScaleTextPropertyPageClass.
 	/// </summary>
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("59EEFF10-FBEC-11d1-878A-0000F8751720")]
-	[ClassInterface((short) 0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class ScaleTextPropertyPageClass : ScaleTextPropertyPage
 		, esriFramework.IPropertyPage

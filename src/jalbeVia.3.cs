@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace jalbeVia
 {
-	[TypeLibType(2), Guid("F8AAB776-8B1E-11D3-9F7A-00C04F6BC886"), CoClass(typeof(IdentifyDialogClass)), ComImport]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("F8AAB776-8B1E-11D3-9F7A-00C04F6BC886"), CoClass(typeof(IdentifyDialogClass)), ComImport]
 	public interface IdentifyDialog : IIdentifyDialog, IIdentifyDialog2, IIdentifyDialogProps
 	{
 	}
@@ -19,7 +19,7 @@ namespace jalbeVia
 	/// interfaces. Creating it with new activates the registered COM class by this GUID; if that
 	/// class is not registered, construction throws COMException.
 	/// </summary>
-	[TypeLibType(2), Guid("F8AAB776-8B1E-11D3-9F7A-00C04F6BC886"), ComImport, ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("F8AAB776-8B1E-11D3-9F7A-00C04F6BC886"), ComImport, ClassInterface(ClassInterfaceType.None)]
 	public class IdentifyDialogClass : IIdentifyDialog, IIdentifyDialog2, IIdentifyDialogProps, IdentifyDialog
 	{
 		/// <summary>
@@ -66,17 +66,17 @@ namespace jalbeVia
 	}
 
 	/// <summary>
-	/// InterfaceType(1) is InterfaceIsIUnknown: calls bind by vtable position, not by DispId, so
+	/// InterfaceType(ComInterfaceType.InterfaceIsIUnknown) is InterfaceIsIUnknown: calls bind by vtable position, not by DispId, so
 	/// method order here is part of the contract.
 	/// </summary>
-	[Guid("C675E8FD-1F2E-41F3-A35E-8D6A08653037"), ComImport, TypeLibType(16), InterfaceType(1)]
+	[Guid("C675E8FD-1F2E-41F3-A35E-8D6A08653037"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface INetworkLayerUINames
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void AttributeValue();
 	}
 
-	[Guid("D7A07C90-F9A1-11D1-ADEC-080009EC732A"), ComImport, TypeLibType(256), InterfaceType(1)]
+	[Guid("D7A07C90-F9A1-11D1-ADEC-080009EC732A"), ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IMapGridFactory
 	{
 		/// <summary>
@@ -88,12 +88,12 @@ namespace jalbeVia
 		IMapGrid Create([In][MarshalAs(UnmanagedType.Interface)] IMapFrame MapFrame);
 	}
 
-	[TypeLibType(2), Guid("D7A07C93-F9A1-11D1-ADEC-080009EC732A"), CoClass(typeof(IndexGridFactoryClass)), ComImport]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("D7A07C93-F9A1-11D1-ADEC-080009EC732A"), CoClass(typeof(IndexGridFactoryClass)), ComImport]
 	public interface IndexGridFactory : IMapGridFactory
 	{
 	}
 
-	[TypeLibType(2), Guid("D7A07C93-F9A1-11D1-ADEC-080009EC732A"), ComImport, ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("D7A07C93-F9A1-11D1-ADEC-080009EC732A"), ComImport, ClassInterface(ClassInterfaceType.None)]
 	public class IndexGridFactoryClass : IndexGridFactory, IMapGridFactory
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -105,7 +105,7 @@ namespace jalbeVia
 	/// The two parameters carry ComAliasName only so the type library keeps the OLE_HANDLE and
 	/// OLE_COLOR aliases; on the managed side both are plain 32-bit ints.
 	/// </summary>
-	[Guid("AD403ACA-007E-4B02-BC21-933F083EBFF3"), ComImport, InterfaceType(1)]
+	[Guid("AD403ACA-007E-4B02-BC21-933F083EBFF3"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IProtectNameCartoUI
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -115,7 +115,7 @@ namespace jalbeVia
 		void ProtectOLE_COLOR([ComAliasName("ESRI.ArcGIS.esriSystem.OLE_COLOR")] int aColor);
 	}
 
-	[Guid("B5857613-2B30-4070-86D3-6785AF49A04C"), ComImport, InterfaceType(1), TypeLibType(256)]
+	[Guid("B5857613-2B30-4070-86D3-6785AF49A04C"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface INetworkRendererPropertyPage
 	{
 		/// <summary>
@@ -133,7 +133,7 @@ namespace jalbeVia
 		void CanEdit([In] [MarshalAs(UnmanagedType.Interface)] INetworkRenderer obj, [In][Out] ref bool result);
 	}
 
-	[Guid("3A964D76-2AB1-11D4-A632-0008C711C8C1"), ComImport, InterfaceType(1), TypeLibType(256)]
+	[Guid("3A964D76-2AB1-11D4-A632-0008C711C8C1"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface INewGeoTransformationDialog
 	{
 		/// <summary>
@@ -145,14 +145,14 @@ namespace jalbeVia
 		IGeoTransformation DoModal([In][MarshalAs(UnmanagedType.Interface)] IGeographicCoordinateSystem pSourceGCS, [In][MarshalAs(UnmanagedType.Interface)] IGeographicCoordinateSystem pTargetGCS);
 	}
 
-	[Guid("B0BD3480-60A4-425A-A264-557BAD0CCD34"), ComImport, InterfaceType(1), TypeLibType(256)]
+	[Guid("B0BD3480-60A4-425A-A264-557BAD0CCD34"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface INewGeoTransformationDialog2
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetDefault([In][MarshalAs(UnmanagedType.Interface)] IGeoTransformation pGT);
 	}
 
-	[TypeLibType(256), Guid("6C609945-CAC4-454C-87B1-9A27A40AEDD0"), ComImport, InterfaceType(1)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("6C609945-CAC4-454C-87B1-9A27A40AEDD0"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ISQLQueryDialog
 	{
 		/// <summary>
@@ -164,49 +164,49 @@ namespace jalbeVia
 		bool DoModal([In][MarshalAs(UnmanagedType.BStr)] string initialSqlQuery, [In][MarshalAs(UnmanagedType.Interface)] IFeatureClass pFeatureClass, [In][ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int hwnd);
 	}
 
-	[Guid("3686D1FB-FE89-11D3-9FE6-00C04F6BC78E"), InterfaceType(1), ComImport, TypeLibType(256)]
+	[Guid("3686D1FB-FE89-11D3-9FE6-00C04F6BC78E"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface IQueryWizard
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool DoModal([In][ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int parentHWnd);
 	}
 
-	[Guid("0F220A17-FABB-11D3-9FE4-00C04F6BC78E"), InterfaceType(1), ComImport, TypeLibType(256)]
+	[Guid("0F220A17-FABB-11D3-9FE4-00C04F6BC78E"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface ILegendWizard
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool DoModal([In][ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int parentHWnd);
 	}
 
-	[Guid("463DDE6F-A9ED-11D2-AAE6-000000000000"), TypeLibType(256), ComImport, InterfaceType(1)]
+	[Guid("463DDE6F-A9ED-11D2-AAE6-000000000000"), TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IRendererUIDialog
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool DoModal([In][ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int parentHWnd);
 	}
 
-	[Guid("44BD4D21-5F47-11D0-92DA-00805F7C28B0"), InterfaceType(1), TypeLibType(256), ComImport]
+	[Guid("44BD4D21-5F47-11D0-92DA-00805F7C28B0"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport]
 	public interface IRendererPropertyPage
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool CanEdit([In][MarshalAs(UnmanagedType.Interface)] IFeatureRenderer obj);
 	}
 
-	[Guid("98DD7039-FEB4-11D3-9F7C-00C04F6BC709"), InterfaceType(1), TypeLibType(256), ComImport]
+	[Guid("98DD7039-FEB4-11D3-9F7C-00C04F6BC709"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport]
 	public interface IRendererUIDialog2
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool DoModal([In][ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int parentHWnd);
 	}
 
-	[Guid("51CF4CF0-C37F-11D2-9F22-00C04F6BC709"), InterfaceType(1), ComImport, TypeLibType(256)]
+	[Guid("51CF4CF0-C37F-11D2-9F22-00C04F6BC709"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface ISymbolLevelDialog
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool DoModal([In][ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int parentHWnd);
 	}
 
-	[Guid("0F7205E2-7F9E-402E-9E2E-E8265D83FBF5"), ComImport, TypeLibType(256), InterfaceType(1)]
+	[Guid("0F7205E2-7F9E-402E-9E2E-E8265D83FBF5"), ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ISymbolLevelsDialog
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -216,14 +216,14 @@ namespace jalbeVia
 		bool DoModal([In][ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int parentHWnd);
 	}
 
-	[Guid("DF8C493C-24F3-4EBA-AC21-D07F600569B1"), ComImport, TypeLibType(256), InterfaceType(1)]
+	[Guid("DF8C493C-24F3-4EBA-AC21-D07F600569B1"), ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ILabelStyleSelector
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool Applies([In][MarshalAs(UnmanagedType.Interface)] ILabelStyle Style);
 	}
 
-	[Guid("8A76F73D-88E2-448C-872D-762C59FF76C5"), TypeLibType(256), ComImport, InterfaceType(1)]
+	[Guid("8A76F73D-88E2-448C-872D-762C59FF76C5"), TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ILabelScaleRangeDialog2
 	{
 		/// <summary>
@@ -252,7 +252,7 @@ namespace jalbeVia
 		bool DoModal([In] double initialMinimumScale, [In] double initialMaximumScale, [In] [ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int hwnd);
 	}
 
-	[Guid("02CE9EAA-0F3F-4527-B2F1-8617871BF68D"), TypeLibType(272), ComImport, InterfaceType(1)]
+	[Guid("02CE9EAA-0F3F-4527-B2F1-8617871BF68D"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IScatterPlotMatrixSeriesProperties
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -266,35 +266,35 @@ namespace jalbeVia
 		void GetFieldLabel(int idx, [MarshalAs(UnmanagedType.BStr)] ref string Label);
 	}
 
-	[Guid("E09F2EDA-B2C6-4367-95EC-F46B49FEF7EE"), InterfaceType(1), ComImport, TypeLibType(256)]
+	[Guid("E09F2EDA-B2C6-4367-95EC-F46B49FEF7EE"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface IMaplexDictionaryDialog
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool DoModal([In][MarshalAs(UnmanagedType.Interface)] IMaplexDictionaries pDictionaries, [In][ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int hwnd);
 	}
 
-	[Guid("DE76FAD7-EE01-11D3-9FDB-00C04F6BC78E"), TypeLibType(256), ComImport, InterfaceType(1)]
+	[Guid("DE76FAD7-EE01-11D3-9FDB-00C04F6BC78E"), TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IMapGridWizard
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool DoModal([In][ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int parentHWnd);
 	}
 
-	[Guid("18A61CB3-26C4-430F-8092-364C860ECFF1"), InterfaceType(1), ComImport, TypeLibType(256)]
+	[Guid("18A61CB3-26C4-430F-8092-364C860ECFF1"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface ILabelWeightRankingDialog
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool DoModal([In][MarshalAs(UnmanagedType.Interface)] IMap pMap, [In][ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int hwnd);
 	}
 
-	[TypeLibType(256), Guid("F1D4F6EE-2AD0-42FE-BA7C-D4D4906962AF"), ComImport, InterfaceType(1)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("F1D4F6EE-2AD0-42FE-BA7C-D4D4906962AF"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IMaplexWeightRankingDialog
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool DoModal([In][MarshalAs(UnmanagedType.Interface)] IMap pMap, [In][ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int hwnd);
 	}
 
-	[Guid("AE695391-D0AE-4B5E-A9E7-419E091060D2"), ComImport, TypeLibType(256), InterfaceType(1)]
+	[Guid("AE695391-D0AE-4B5E-A9E7-419E091060D2"), ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ISeriesProperties
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -316,7 +316,7 @@ namespace jalbeVia
 		void set_Color([In] int oid, [In][ComAliasName("ESRI.ArcGIS.esriSystem.OLE_COLOR")] int pColor);
 	}
 
-	[Guid("D21925A7-1B01-4143-85CE-4700D643F6FA"), InterfaceType(1), ComImport, TypeLibType(256)]
+	[Guid("D21925A7-1B01-4143-85CE-4700D643F6FA"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface ISQLQueryDialog2
 	{
 		/// <summary>

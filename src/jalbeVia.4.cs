@@ -4,7 +4,7 @@ namespace jalbeVia
 {
 
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("E8458D0D-EA9C-11D1-8782-0000F8751720")]
     [System.Runtime.InteropServices.CoClass(typeof(MapProjectionPropPageClass))]
     public interface MapProjectionPropPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
@@ -17,7 +17,7 @@ namespace jalbeVia
     /// must match the registered class or creation fails.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("E8458D0D-EA9C-11D1-8782-0000F8751720")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class MapProjectionPropPageClass : jalbeVia.MapProjectionPropPage, esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
@@ -291,7 +291,7 @@ namespace jalbeVia
     }
 
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("E771523A-A7F7-41CE-B33F-EE14D21B1F2D")]
     [System.Runtime.InteropServices.CoClass(typeof(MapScalePropertyPageClass))]
     public interface MapScalePropertyPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
@@ -303,7 +303,7 @@ namespace jalbeVia
     /// Only the CLSID differs, and that decides which native page gets created.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("E771523A-A7F7-41CE-B33F-EE14D21B1F2D")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class MapScalePropertyPageClass : jalbeVia.MapScalePropertyPage, esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage

@@ -1,7 +1,7 @@
 namespace jalbeVia
 {
     #region AdvancedDrawingDialogClass Class
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("DF63951D-0156-4849-B308-653CF4192ABF")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(AdvancedDrawingDialogClass))]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -14,7 +14,7 @@ namespace jalbeVia
     /// this GUID, and its methods are implemented by the runtime callable wrapper, not in managed
     /// code.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("DF63951D-0156-4849-B308-653CF4192ABF")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -34,7 +34,7 @@ namespace jalbeVia
     #endregion
     
     #region AVObjectClass Class
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("049EADD2-DD95-11D3-9FD4-00C04F6BC78E")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(AVObjectClass))]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -45,7 +45,7 @@ namespace jalbeVia
     /// <summary>
     /// This wraps a single object read from an older project file, along with its named properties.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("049EADD2-DD95-11D3-9FD4-00C04F6BC78E")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -71,7 +71,7 @@ namespace jalbeVia
     #endregion
     
     #region AVObjectConverterClass Class
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("049EADD4-DD95-11D3-9FD4-00C04F6BC78E")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(AVObjectConverterClass))]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -83,7 +83,7 @@ namespace jalbeVia
     /// This reads an older project file and turns its objects into current map, layout, symbol and
     /// geometry objects.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("049EADD4-DD95-11D3-9FD4-00C04F6BC78E")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -178,7 +178,7 @@ namespace jalbeVia
     #endregion
     
     #region AnnoClassScaleRangeDialogClass Class
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("E9612330-C5E4-40D8-82F0-3479AD382717")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(AnnoClassScaleRangeDialogClass))]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -189,7 +189,7 @@ namespace jalbeVia
     /// <summary>
     /// This coclass shows the label scale-range dialog for an annotation class.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("E9612330-C5E4-40D8-82F0-3479AD382717")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -1,6 +1,6 @@
 namespace jalbeVia
 {
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("2C73BCC0-D23D-43B4-A081-CD0F17A0FE58"), System.Runtime.InteropServices.CoClass(typeof(AnnoPlacementPropertyPluginPageClass)), System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("2C73BCC0-D23D-43B4-A081-CD0F17A0FE58"), System.Runtime.InteropServices.CoClass(typeof(AnnoPlacementPropertyPluginPageClass)), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public interface AnnoPlacementPropertyPluginPage : esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
     {
     }
@@ -11,7 +11,7 @@ namespace jalbeVia
     /// TypeLibType 2 marks the class as creatable. ClassInterface 0 means access goes only through
     /// the listed interfaces.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("2C73BCC0-D23D-43B4-A081-CD0F17A0FE58"), System.Runtime.InteropServices.TypeLibType((short)2), System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("2C73BCC0-D23D-43B4-A081-CD0F17A0FE58"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AnnoPlacementPropertyPluginPageClass : AnnoPlacementPropertyPluginPage, esriFramework.IPropertyPage, esriFramework.IPropertyPageContext, esriFramework.IComPropertyPage2, esriFramework.IComPropertyPage
     {
         /// <summary>

@@ -145,7 +145,7 @@ namespace jalbeVia
 
     [Guid("EE23A18A-DE16-11D2-B868-00600802E603")]
     [CoClass(typeof(BackgroundSelectorClass))]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public interface BackgroundSelector : esriFramework.IStyleSelector, ESRI.ArcGIS.SystemUI.IComPropertySheetEvents
     {
@@ -156,7 +156,7 @@ namespace jalbeVia
     /// COM object through its Guid.
     /// </summary>
     [Guid("EE23A18A-DE16-11D2-B868-00600802E603")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class BackgroundSelectorClass : BackgroundSelector, esriFramework.IStyleSelector, ESRI.ArcGIS.SystemUI.IComPropertySheetEvents
@@ -182,7 +182,7 @@ namespace jalbeVia
         public virtual extern void OnApply();
     }
 
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [Guid("98DD703F-FEB4-11D3-9F7C-00C04F6BC709")]
     [CoClass(typeof(BarChartPropertyPageClass))]
@@ -196,7 +196,7 @@ namespace jalbeVia
     /// different vtable slots.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [Guid("98DD703F-FEB4-11D3-9F7C-00C04F6BC709")]
     public class BarChartPropertyPageClass : BarChartPropertyPage, esriFramework.IPropertyPage, esriFramework.IComPropertyPage2, esriFramework.IPropertyPageContext, IRendererPropertyPage, esriFramework.IComPropertyPage
@@ -474,7 +474,7 @@ namespace jalbeVia
 
     [Guid("98DD7044-FEB4-11D3-9F7C-00C04F6BC709")]
     [CoClass(typeof(BarSizeDialogClass))]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public interface BarSizeDialog : IRendererUIDialog2
     {
@@ -485,7 +485,7 @@ namespace jalbeVia
     /// </summary>
     [Guid("98DD7044-FEB4-11D3-9F7C-00C04F6BC709")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class BarSizeDialogClass : BarSizeDialog, IRendererUIDialog2
     {

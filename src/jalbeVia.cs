@@ -291,10 +291,10 @@ namespace jalbeVia
             // This is the interface ID of the event interface that FindConnectionPoint looks up on
             // the source object. It must match the outgoing interface the source exposes, or no
             // connection point is found.
-            System.Guid tmp = new System.Guid(new byte[] { 44, 141, 109, 205, 210, 95, 98, 73, 186, 4, 187, 56, 57, 52, 239, 200 });
+            System.Guid eventInterfaceId = typeof(global::jalbeVia.IDataGraphTEvents).GUID;
             // If the container has no such connection point, the COM call fails. The error
             // surfaces from the add call that triggered Init.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out pConnectionPoint);
             m_ConnectionPoint = pConnectionPoint;
             // A new list is created each time Init runs, because the last remove sets the list to
             // null.

@@ -223,11 +223,11 @@ namespace jalbeVia
         /// </summary>
         public int m_dwCookie;
 
-        public void DataGraphTChanged(global::jalbeVia.IDataGraphT a, string b) {
+        public void DataGraphTChanged(global::jalbeVia.IDataGraphT pGraphT, string kind) {
             // A sink created for a different event has a null delegate here, so the callback is
             // dropped instead of raising a NullReferenceException on the COM thread.
             if ((m_DataGraphTChangedDelegate != null)) {
-                m_DataGraphTChangedDelegate(a, b);
+                m_DataGraphTChangedDelegate(pGraphT, kind);
             }
             else {
                 return;
@@ -235,12 +235,12 @@ namespace jalbeVia
         }
 
         /// <summary>
-        /// The flag d is passed by reference, so a value the handler sets on d goes back to the COM
-        /// caller.
+        /// The flag bProcessEventInwardly is passed by reference, so a value the handler sets on it goes
+        /// back to the COM caller.
         /// </summary>
-        public void DataGraphTDataSourceEventReceived(global::jalbeVia.IDataGraphT a, int b, string c, ref bool d) {
+        public void DataGraphTDataSourceEventReceived(global::jalbeVia.IDataGraphT pGraphT, int iSeries, string kind, ref bool bProcessEventInwardly) {
             if ((m_DataGraphTDataSourceEventReceivedDelegate != null)) {
-                m_DataGraphTDataSourceEventReceivedDelegate(a, b, c, ref d);
+                m_DataGraphTDataSourceEventReceivedDelegate(pGraphT, iSeries, kind, ref bProcessEventInwardly);
             }
             else {
                 return;
@@ -248,11 +248,11 @@ namespace jalbeVia
         }
 
         /// <summary>
-        /// The flag d is passed by reference, so the handler's change to d reaches the COM caller.
+        /// The flag bKeepGoing is passed by reference, so the handler's change to it reaches the COM caller.
         /// </summary>
-        public void DataGraphTLoadingStatus(global::jalbeVia.IDataGraphT a, int b, string c, ref bool d) {
+        public void DataGraphTLoadingStatus(global::jalbeVia.IDataGraphT pGraphT, int iSeries, string info, ref bool bKeepGoing) {
             if ((m_DataGraphTLoadingStatusDelegate != null)) {
-                m_DataGraphTLoadingStatusDelegate(a, b, c, ref d);
+                m_DataGraphTLoadingStatusDelegate(pGraphT, iSeries, info, ref bKeepGoing);
             }
             else {
                 return;
